@@ -458,7 +458,7 @@ namespace CSAudioVisualization
             if (img != null)
             {
                 pictureBoxGraph.Image = img;
-                if (old != null)
+                if (old != null && old != _bitmap)
                 {
                     old.Dispose();
                 }
