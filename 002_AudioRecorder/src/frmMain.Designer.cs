@@ -708,7 +708,7 @@ namespace AudioRecorder
             this.audioVisualization1.UseAverage = true;
             this.audioVisualization1.UserKey = "YOUR_AUDIO_VISUALIZATION_USER_KEY";
             this.audioVisualization1.UserName = "user@user";
-            this.audioVisualization1.VisMode = CSAudioVisualization.GraphMode.Bars;
+            this.audioVisualization1.VisMode = CSAudioVisualization.GraphMode.ModeSpectrum;
             // 
             // tabsRecorderOptions
             // 
@@ -1445,6 +1445,8 @@ namespace AudioRecorder
             this.trckPlayerPosition.Size = new System.Drawing.Size(485, 45);
             this.trckPlayerPosition.TabIndex = 4;
             this.trckPlayerPosition.Visible = false;
+            this.trckPlayerPosition.MouseDown += new System.Windows.Forms.MouseEventHandler(this.trckPlayerPosition_MouseDown);
+            this.trckPlayerPosition.MouseUp += new System.Windows.Forms.MouseEventHandler(this.trckPlayerPosition_MouseUp);
             // 
             // toolPlayer
             // 

@@ -416,6 +416,8 @@ namespace AudioRecorder
                 //AUDIO PLAYER
                 ComponentResourceManager resources = new ComponentResourceManager(typeof(frmOptions));
                 audioPlayer1 = new AudioPlayer();
+                this.audioPlayer1.PlayStart += new EventHandler(audioPlayer1_PlayStart);
+                this.audioPlayer1.PlayDone += new EventHandler(audioPlayer1_PlayDone);
                 this.audioPlayer1.AudioDevice = 0;
                 this.audioPlayer1.DriveIndex = -1;
                 this.audioPlayer1.FileName = null;
@@ -822,6 +824,7 @@ namespace AudioRecorder
                     Directory.CreateDirectory(DestinationPath);
                 }
                 string TagTitle = xmlDoc1.Element("ID3Tags").Element("TagTitle").Value;
+                string TagArtist = xmlDoc1.Element("ID3Tags").Element("TagArtist").Value;
 
                 string TagComment = xmlDoc1.Element("ID3Tags").Element("TagComment").Value;
                 string TagTrackNum = xmlDoc1.Element("ID3Tags").Element("TagTrackNum").Value;
@@ -884,6 +887,7 @@ namespace AudioRecorder
                 toolStripStatusStatus.Text = Core.Funs.AddStringToLog("File:" + FileName);
 
                 _tag_title = pm.replacer(TagTitle);
+                _tag_artist = pm.replacer(TagArtist);
 
                 _tag_album = pm.replacer(TagAlbum);
 
@@ -997,6 +1001,7 @@ namespace AudioRecorder
                 bool EventWhenStart = (xmlDoc1.Element("Events").Element("EventWhenStart").Value == "true" ? true : false);
                 string EventWhenStartCommand = (xmlDoc1.Element("Events").Element("EventWhenStartCommand").Value);
                 string PCOperations = (xmlDoc1.Element("Events").Element("PCOperations").Value);
+                if (EventWhenStart) System.Diagnostics.Process.Start(EventWhenStartCommand);
 
             }
             catch (Exception ex)
@@ -1013,6 +1018,7 @@ namespace AudioRecorder
 
                 bool EventWhenFinished = (xmlDoc1.Element("Events").Element("EventWhenFinished").Value == "true" ? true : false);
                 string EventWhenFinishedCommand = (xmlDoc1.Element("Events").Element("EventWhenFinishedCommand").Value);
+                if (EventWhenFinished) System.Diagnostics.Process.Start(EventWhenFinishedCommand);
             }
             catch (Exception ex)
             {
@@ -1031,6 +1037,7 @@ namespace AudioRecorder
                 // Tag values were expanded in btnRecord_Click and are applied only now, after
                 // recording has finished.
                 audioRecorder1.TagTitle = _tag_title;
+                audioRecorder1.TagArtists = new List<string> { _tag_artist };
                 audioRecorder1.TagAlbum = _tag_album;
                 audioRecorder1.TagTrack = (uint)_tag_num;
                 audioRecorder1.TagComment = _tag_comment;
@@ -1458,7 +1465,7 @@ namespace AudioRecorder
                 XElement xmlDoc1 = XElement.Load(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Torsavan\" + Core.App.AppName + @"\Options.xml");
                 string RecorderMode = xmlDoc1.Element("General").Element("RecorderMode").Value;
                 int AudioSourceIndex = int.Parse(xmlDoc1.Element("General").Element("AudioSourceIndex").Value);
-                audioVisualization1.VisMode = CSAudioVisualization.GraphMode.Bars;
+                audioVisualization1.VisMode = CSAudioVisualization.GraphMode.ModeSpectrum;
                 audioVisualization1.Mode = (CSAudioVisualization.Mode)(Enum.Parse(typeof(CSAudioVisualization.Mode), (RecorderMode)));
                 audioVisualization1.DeviceIndex = (AudioSourceIndex);
                 audioVisualization1.HighQuality = true;
@@ -1943,7 +1950,7 @@ namespace AudioRecorder
 
                 int _selectedIndex = -1;
                 string _cursong = "";
-                foreach (ListViewItem _selItem in listViewPlus1.Items)
+                foreach (ListViewItem _selItem in listViewPlus1.Items.Cast<ListViewItem>().ToList())
                 {
                     _selectedIndex = _selItem.Index;
                     listViewPlus1.Items.Remove(_selItem);
@@ -2088,7 +2095,7 @@ namespace AudioRecorder
                 // Example: Tags 90 and 45.5 give "00:02:15". "hh" is only the hours component, so
                 // totals of a day or more wrap: 90000 s shows as "01:00:00".
                 toolStripStatusLength.Text = TimeSpan.FromSeconds(TotalTimeInSeconds).ToString(@"hh\:mm\:ss");
-                toolStripStatusSize.Text = Core.Core.SizeSuffix(TotalSizeInBytes, 1);
+                toolStripStatusSize.Text = Core.Funs.SizeSuffix(TotalSizeInBytes, 1);
 
                 listViewPlus1.SaveData(null);
             }

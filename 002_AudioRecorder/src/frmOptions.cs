@@ -388,6 +388,7 @@ namespace AudioRecorder
                 XML.Element("Options").Element("Events").Add(new System.Xml.Linq.XElement("EventWhenStartCommand", txtEventWhenStartCommand.Text));
                 XML.Element("Options").Element("Events").Add(new System.Xml.Linq.XElement("EventWhenFinished", chkEventWhenFinished.Checked));
                 XML.Element("Options").Element("Events").Add(new System.Xml.Linq.XElement("EventWhenFinishedCommand", txtEventWhenFinishedCommand.Text));
+                XML.Element("Options").Element("Events").Add(System.Xml.Linq.XElement.Load(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Torsavan\\" + Core.App.AppName + "\\Options.xml").Element("Events").Element("PCOperations"));
 
                 XML.Element("Options").Element("Advanced").Add(new System.Xml.Linq.XElement("StartWhenNoise", chkStartWhenNoise.Checked));
                 XML.Element("Options").Element("Advanced").Add(new System.Xml.Linq.XElement("StartWhenNoiseVal", txtStartWhenNoiseVal.Text));

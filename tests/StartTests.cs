@@ -1,0 +1,184 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+
+namespace AudioRecorder.Tests
+{
+    /// <summary>
+    /// P1 (start and first run) and the rules it rests on: patterns, sizes, the log, the list kept
+    /// across restarts and the licence check.
+    /// </summary>
+    public class StartTests
+    {
+        /// <summary>Closes reminders left by earlier tests, then shows a new main window.</summary>
+        private static frmMain StartMain()
+        {
+            foreach (Form f in Application.OpenForms.OfType<License.frmReminder>().ToList())
+                f.Close();
+            var frm = new frmMain();
+            frm.Show();
+            TestEnv.Pump(500);
+            return frm;
+        }
+
+        /// <summary>The shipped Options.xml in a fresh config folder, with the log settings given.</summary>
+        private static XElement WriteOptions(string dir, bool saveToLog)
+        {
+            Directory.CreateDirectory(dir);
+            XElement options;
+            using (var stream = typeof(frmMain).Assembly.GetManifestResourceStream("AudioRecorder.Resources.Files.Options.xml"))
+                options = XElement.Load(stream);
+            options.Element("Log").Element("SaveToLog").Value = saveToLog ? "true" : "false";
+            options.Element("Log").Element("SaveToLogPath").Value = Path.Combine(dir, "Log") + "/";
+            options.Save(TestEnv.OptionsFile);
+            return options;
+        }
+
+        [Fact]
+        public void Start_FirstRunShowsMainWindow()
+        {
+            string dir = TestEnv.FreshConfig();
+            var frm = StartMain();
+            try
+            {
+                XElement options = XElement.Load(TestEnv.OptionsFile);
+                Assert.NotEqual("", options.Element("General").Element("DestinationPath").Value);
+                Assert.NotEqual("", options.Element("Log").Element("SaveToLogPath").Value);
+                Assert.Equal("AudioRecorder", options.Element("View").Element("TitleText").Value);
+                Assert.True(File.Exists(Path.Combine(dir, "listViewPlus1_cols.xml")));
+                Assert.True(File.Exists(Path.Combine(dir, "listViewPlus1_data.xml")));
+                Assert.True(Directory.GetFiles(Path.Combine(dir, "Log")).Any());
+
+                Assert.Equal("AudioRecorder 1.0", frm.Text);
+                Assert.Equal("AudioRecorder", TestEnv.Get<Label>(frm, "lblTitle").Text);
+                var vis = TestEnv.Get<CSAudioVisualization.AudioVisualization>(frm, "audioVisualization1");
+                Assert.True(TestEnv.WaitUntil(() => TestEnv.Get<PictureBox>(vis, "pictureBoxGraph").Image != null));
+                Assert.Contains("WasapiLoopbackCapture", TestEnv.Get<ComboBox>(frm, "cboRecorderMode").Items.Cast<object>().Select(i => i.ToString()));
+                Assert.Equal("Speakers", TestEnv.Get<ComboBox>(frm, "cboAudioSource").Text);
+
+                var reminder = Application.OpenForms.OfType<License.frmReminder>().Single();
+                Assert.True(reminder.Visible);
+                Assert.Contains("unregistered copy of AudioRecorder", reminder.lblText.Text);
+                Assert.Contains("30 days", reminder.lblText.Text);
+            }
+            finally
+            {
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void PatternMaker_GivesWholeNumbersAndFormat()
+        {
+            var pm = new Core.PatternMaker();
+            pm.format = "mp3";
+            Assert.Equal(DateTime.Now.Year, int.Parse(pm.replacer("[year]")));
+            int index = int.Parse(pm.replacer("[item_index]"));
+            // One recording's file name and tags share its index; the next recording gets the next.
+            Assert.Equal(index, int.Parse(pm.replacer("[item_index]")));
+            Assert.Equal(index + 1, int.Parse(new Core.PatternMaker().replacer("[item_index]")));
+            Assert.Matches(@"^\d{4}-\d{2}-\d{2}_\d{2}-\d{2}-\d{2}\.mp3$", pm.replacer("[year]-[month]-[day]_[hour]-[minute]-[second].[format]"));
+            Assert.Equal("AudioRecorder " + Environment.MachineName, pm.replacer("[program_name] [pc_name]"));
+        }
+
+        [Fact]
+        public void SizeSuffix_PicksTheUnit()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                Assert.Equal("1.5 MB", Core.Funs.SizeSuffix(1572864, 1));
+                Assert.Equal("512.0 bytes", Core.Funs.SizeSuffix(512, 1));
+                // Just under 1 MB rounds up to the next unit instead of showing "1,024.0 KB".
+                Assert.Equal("1.0 MB", Core.Funs.SizeSuffix(1048575, 1));
+                Assert.Equal("2.00 GB", Core.Funs.SizeSuffix(2L * 1024 * 1024 * 1024, 2));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void AddStringToLog_WritesOnlyWhenSaveToLog()
+        {
+            string dir = TestEnv.FreshConfig();
+            string log = Path.Combine(dir, "Log", "AudioRecorder.log");
+
+            WriteOptions(dir, false);
+            Assert.Equal("not logged", Core.Funs.AddStringToLog("not logged"));
+            Assert.False(File.Exists(log));
+
+            WriteOptions(dir, true);
+            Assert.Equal("logged", Core.Funs.AddStringToLog("logged"));
+            Assert.Equal("boom", Core.Funs.AddExceptionToLog(new InvalidOperationException("boom")));
+            string text = File.ReadAllText(log);
+            Assert.Matches(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2} logged", text);
+            Assert.Contains("boom", text);
+            Assert.DoesNotContain("not logged", text);
+        }
+
+        [Fact]
+        public void List_KeptAcrossRestart()
+        {
+            string dir = TestEnv.FreshConfig();
+            string file = Path.Combine(dir, "kept.mp3");
+            var frm = StartMain();
+            var list = TestEnv.Get<ListViewPlusLib.ListViewPlus>(frm, "listViewPlus1");
+            var item = new ListViewItem(new string[list.Columns.Count]);
+            item.Name = file;
+            item.SubItems[list._columns["FileName"]].Text = "kept.mp3";
+            item.SubItems[list._columns["File"]].Text = file;
+            item.SubItems[list._columns["File"]].Tag = file;
+            item.SubItems[list._columns["Length"]].Text = "00:00:02";
+            item.SubItems[list._columns["Length"]].Tag = 2.5f;
+            item.SubItems[list._columns["Size"]].Text = "1.5 MB";
+            item.SubItems[list._columns["Size"]].Tag = 1572864L;
+            list.Items.Add(item);
+            frm.Close();
+
+            frm = StartMain();
+            try
+            {
+                list = TestEnv.Get<ListViewPlusLib.ListViewPlus>(frm, "listViewPlus1");
+                Assert.Equal(list.Columns.IndexOfKey("Size"), list._columns["Size"]);
+                var row = list.Items[file];
+                Assert.NotNull(row);
+                Assert.Equal("kept.mp3", row.SubItems[list._columns["FileName"]].Text);
+                Assert.Equal(file, row.SubItems[list._columns["File"]].Tag.ToString());
+                Assert.Equal("2.5", row.SubItems[list._columns["Length"]].Tag.ToString());
+                Assert.Equal("1572864", row.SubItems[list._columns["Size"]].Tag.ToString());
+                Assert.Null(row.SubItems[list._columns["TagArtist"]].Tag);
+                var status = TestEnv.Get<StatusStrip>(frm, "statusStrip1");
+                Assert.Equal("1 Items", status.Items["toolStripStatusItems"].Text);
+                Assert.Equal("1.5 MB", status.Items["toolStripStatusSize"].Text);
+            }
+            finally
+            {
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void License_Refuses()
+        {
+            string dir = TestEnv.FreshConfig();
+            XElement options = WriteOptions(dir, false);
+            options.Element("Registration").Element("UserName").Value = "user@user";
+            options.Element("Registration").Element("UserKey").Value = "ANY-KEY";
+            options.Save(TestEnv.OptionsFile);
+
+            Assert.False(License.License.CheckLic());
+            // A refused registration keeps nothing.
+            Assert.False(License.License.Register("other@user", "OTHER-KEY"));
+            Assert.Equal("user@user", License.License.GetUserName());
+            Assert.Equal("ANY-KEY", License.License.GetRegKey());
+        }
+    }
+}
