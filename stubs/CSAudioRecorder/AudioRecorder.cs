@@ -372,7 +372,7 @@ namespace CSAudioRecorder
             }
             catch (Exception ex)
             {
-                Trace.WriteLine("Recording failed: " + ex.Message);
+                Console.Error.WriteLine("Recording failed: " + ex.Message);
             }
             finally
             {
@@ -436,15 +436,27 @@ namespace CSAudioRecorder
                     break;
                 default: codec = "-c:a " + PcmCodec((int)Bits) + " -f wav"; break;
             }
-            var args = string.Format("-hide_banner -loglevel error -y -i \"{0}\" -vn -ar {1} -ac {2} {3} \"{4}\"", input, rate, channels, codec, output);
-            var psi = new ProcessStartInfo("ffmpeg", args) { UseShellExecute = false, RedirectStandardError = true, CreateNoWindow = true };
-            using (var process = Process.Start(psi))
+            // An encoder that refuses the bitrate at this rate and channel count gets the nearest
+            // bitrate it takes (Vorbis and MP2 have narrow ranges at low rates).
+            var bitrates = codec.Contains("-b:a")
+                ? Enum.GetValues(typeof(Bitrate)).Cast<int>().OrderBy(b => Math.Abs(b - (int)Bitrate)).ThenBy(b => b).ToList()
+                : new List<int> { (int)Bitrate };
+            string errors = "";
+            foreach (int bitrate in bitrates)
             {
-                string errors = process.StandardError.ReadToEnd();
-                process.WaitForExit();
-                if (process.ExitCode != 0)
-                    throw new IOException("ffmpeg could not write " + output + ": " + errors.Trim());
+                var args = string.Format("-hide_banner -loglevel error -y -i \"{0}\" -vn -ar {1} -ac {2} {3} \"{4}\"",
+                    input, rate, channels, codec.Replace("-b:a " + (int)Bitrate + "k", "-b:a " + bitrate + "k"), output);
+                var psi = new ProcessStartInfo("ffmpeg", args) { UseShellExecute = false, RedirectStandardError = true, CreateNoWindow = true };
+                using (var process = Process.Start(psi))
+                {
+                    errors = process.StandardError.ReadToEnd();
+                    process.WaitForExit();
+                    if (process.ExitCode == 0)
+                        return;
+                }
             }
+            File.Delete(output);
+            throw new IOException("ffmpeg could not write " + output + ": " + errors.Trim());
         }
 
         private static string PcmCodec(int bits)

@@ -161,9 +161,11 @@ namespace ListViewPlusLib
             {
                 sorted.Reverse();
             }
+            List<ListViewItem> selected = SelectedItems.Cast<ListViewItem>().ToList();
             BeginUpdate();
             Items.Clear();
             Items.AddRange(sorted.ToArray());
+            selected.ForEach(r => r.Selected = true);
             EndUpdate();
         }
 

@@ -133,6 +133,11 @@ namespace License
                 else
                 {
                     reminder.Show(owner);
+                    // Closes with its owner, which Mono does not do for owned forms.
+                    if (owner is Form form)
+                    {
+                        form.FormClosed += (s, e) => reminder.Close();
+                    }
                 }
             }
             catch (Exception ex)
