@@ -100,7 +100,7 @@ namespace AudioRecorder.Tests
             Assert.Equal("Ready.", item.SubItems[_list.Columns.IndexOfKey("Status")].Text);
             Assert.Equal(Path.GetFileName(file), item.SubItems[_list.Columns.IndexOfKey("FileName")].Text);
             Assert.Equal(file, item.SubItems[_list.Columns.IndexOfKey("File")].Text);
-            Assert.Equal(seconds, float.Parse(item.SubItems[_list._columns["Length"]].Tag.ToString()), 1);
+            Assert.Equal((long)Math.Round(seconds), long.Parse(item.SubItems[_list._columns["Length"]].Tag.ToString()));
             Assert.Equal(new FileInfo(file).Length, long.Parse(item.SubItems[_list._columns["Size"]].Tag.ToString()));
             Assert.Contains(file, File.ReadAllText(Path.Combine(Path.GetDirectoryName(TestEnv.OptionsFile), "listViewPlus1_data.xml")));
         }

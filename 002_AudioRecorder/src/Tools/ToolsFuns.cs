@@ -100,7 +100,8 @@ namespace Tools
             item.SubItems[list.Columns.IndexOfKey("FileName")].Name = "FileName";
 
             item.SubItems[list._columns["Length"]].Text = string.Format("{0:00}:{1:00}:{2:00}", (secs / 60) / 60, (secs / 60) % 60, secs % 60);
-            item.SubItems[list._columns["Length"]].Tag = seconds;
+            // Whole seconds, as a recording's row holds them, so the totals parse in any culture.
+            item.SubItems[list._columns["Length"]].Tag = secs;
             item.SubItems[list._columns["Length"]].Name = "Length";
 
             item.SubItems[list._columns["Size"]].Text = Core.Funs.SizeSuffix(bytes, 1);
