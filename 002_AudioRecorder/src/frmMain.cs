@@ -2013,7 +2013,8 @@ namespace AudioRecorder
             listViewPlus1.Focus();
             try
             {
-                System.Diagnostics.Process.Start("explorer.exe", Core.Funs.GetLogPath());
+                // Quoted without the trailing backslash, which would escape the closing quote.
+                System.Diagnostics.Process.Start("explorer.exe", "\"" + Core.Funs.GetLogPath().TrimEnd('\\') + "\"");
             }
             catch (Exception ex)
             {

@@ -453,7 +453,8 @@ namespace AudioRecorder
         {
             try
             {
-                Process.Start("explorer.exe", txtDestinationPath.Text);
+                // Quoted without the trailing backslash, which would escape the closing quote.
+                Process.Start("explorer.exe", "\"" + txtDestinationPath.Text.TrimEnd('\\') + "\"");
             }
             catch (Exception ex)
             {
