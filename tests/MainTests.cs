@@ -205,6 +205,7 @@ namespace AudioRecorder.Tests
             Run("chmod", "+x " + script);
             OnDialog("frmOptions", f =>
             {
+                F<TextBox>("txtTitleText", f).Text = "My Recorder";
                 F<Button>("cmdTitleBackgroundColor", f).BackColor = Color.Red;
                 F<Button>("cmdVisualizationColorBase", f).BackColor = Color.Blue;
                 F<TextBox>("txtVisualizationBarCount", f).Text = "30";
@@ -221,6 +222,7 @@ namespace AudioRecorder.Tests
                 TestEnv.Call(f, "cmdOK_Click");
             });
             TestEnv.Call(form, "stripOptions_Click");
+            Assert.Equal("My Recorder", F<Label>("lblTitle").Text);
             Assert.Equal(Color.Red.ToArgb(), F<Panel>("pnlTitle").BackColor.ToArgb());
             Assert.Equal(30, F<CSAudioVisualization.AudioVisualization>("audioVisualization1").BarCount);
             Assert.Equal(Color.Blue.ToArgb(), F<CSAudioVisualization.AudioVisualization>("audioVisualization1").ColorBase.ToArgb());

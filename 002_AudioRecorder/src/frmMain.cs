@@ -116,7 +116,7 @@ namespace AudioRecorder
                 string AppName = Core.App.AppName;
                 Text = AppName + " " + version.Major.ToString() + "." + version.Minor.ToString();
 
-                lblTitle.Text = AppName;
+                lblTitle.Text = TitleText;
 
                 pnlTitle.BackColor = TitleBackgroundColor;
                 lblTitle.ForeColor = TitleTextColor;
