@@ -197,6 +197,21 @@ namespace AudioRecorder.Tests
         }
 
         [Fact]
+        public void RecordOnNoiseNeverHeard_LeavesNoFile()
+        {
+            Start();
+            F<CheckBox>("chkStartWhenNoise").Checked = true;
+            F<TextBox>("txtStartWhenNoiseVal").Text = "100";
+            TestEnv.Call(form, "btnRecord_Click");
+            ListViewItem row = List.Items[F<string>("_selecteditem")];
+            Assert.DoesNotContain("1601", Cell(row, "Created"));
+            TestEnv.Pump(1500);
+            TestEnv.Call(form, "btnRecordStop_Click");
+            Assert.True(TestEnv.WaitUntil(() => Cell(row, "Status") == "Ready."));
+            Assert.False(File.Exists(FileOf(row)));
+        }
+
+        [Fact]
         public void Options_OkIsWhatTheMainWindowUses_AndTheEventProgramsRun()
         {
             Start();

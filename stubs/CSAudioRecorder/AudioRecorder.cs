@@ -259,6 +259,8 @@ namespace CSAudioRecorder
             _tempPath = Path.Combine(Path.GetTempPath(), "recording_" + Guid.NewGuid().ToString("N") + ".wav");
             _temp = new FileStream(_tempPath, FileMode.Create, FileAccess.ReadWrite);
             WriteWavHeader();
+            // The output file exists from the start, as its creation time is shown while recording.
+            File.Create(LocalPath(FileName)).Dispose();
             _dataBytes = 0;
             _heard = !StartOnNoise;
             _silentSeconds = 0;
@@ -369,6 +371,8 @@ namespace CSAudioRecorder
                 }
                 if (_dataBytes > 0 || !DeleteEmptyRecordedFile)
                     Encode(_tempPath, LocalPath(FileName));
+                else
+                    File.Delete(LocalPath(FileName));
             }
             catch (Exception ex)
             {
