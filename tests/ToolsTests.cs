@@ -128,6 +128,7 @@ namespace AudioRecorder.Tests
                 });
                 Assert.Equal("Ready.", status);
                 Assert.Equal(100, progress);
+                Assert.Equal("6 Items", TestEnv.Get<ToolStripStatusLabel>(_frm, "toolStripStatusItems").Text);
                 foreach (string file in files)
                 {
                     string mp3 = Path.Combine(outDir, Path.GetFileNameWithoutExtension(file) + ".mp3");

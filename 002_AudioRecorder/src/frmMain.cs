@@ -1323,6 +1323,8 @@ namespace AudioRecorder
                 files.TotalTime = TimeSpan.FromSeconds(TotalTimeInSeconds);
                 Tools.frmAudioConverter audioconverter = new Tools.frmAudioConverter(files, listViewPlus1);
                 audioconverter.ShowDialog(this);
+                // The tool has added its files to the list, so the totals are counted again.
+                GetListDetails();
             }
             catch (Exception ex)
             {
@@ -1353,6 +1355,7 @@ namespace AudioRecorder
                 files.TotalTime = TimeSpan.FromSeconds(TotalTimeInSeconds);
                 Tools.frmAudioJoiner autojoiner = new Tools.frmAudioJoiner(files, listViewPlus1);
                 autojoiner.ShowDialog(this);
+                GetListDetails();
             }
             catch (Exception ex) { DisplayMessage(Core.Funs.AddExceptionToLog(ex)); return; }
         }
@@ -1380,6 +1383,7 @@ namespace AudioRecorder
                 files.TotalTime = TimeSpan.FromSeconds(TotalTimeInSeconds);
                 Tools.frmAudioSplitter audiosplitter = new Tools.frmAudioSplitter(files, listViewPlus1);
                 audiosplitter.ShowDialog(this);
+                GetListDetails();
             }
             catch (Exception ex) { DisplayMessage(Core.Funs.AddExceptionToLog(ex)); return; }
         }
@@ -1408,6 +1412,7 @@ namespace AudioRecorder
 
                 Tools.frmAudioCutter audiocutter = new Tools.frmAudioCutter(files, listViewPlus1);
                 audiocutter.ShowDialog(this);
+                GetListDetails();
             }
             catch (Exception ex)
             {
