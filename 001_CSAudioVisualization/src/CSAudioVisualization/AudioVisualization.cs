@@ -26,8 +26,8 @@ namespace CSAudioVisualization
     {
         #region VARS
         /// <summary>
-        /// Elapsed is raised on a thread-pool thread because no SynchronizingObject is set, so
-        /// timer1_Tick runs off the UI thread.
+        /// Elapsed is raised on the UI thread through SynchronizingObject once the control has a
+        /// handle, so timer1_Tick never changes the picture box while it paints.
         /// </summary>
         System.Timers.Timer timer1;
         /// <summary>
@@ -766,6 +766,7 @@ namespace CSAudioVisualization
             timer1 = new System.Timers.Timer();
             timer1.Elapsed += new System.Timers.ElapsedEventHandler(timer1_Tick);
             timer1.Interval = this.Interval;
+            timer1.SynchronizingObject = this;
             timer1.Enabled = true;
         }
 
