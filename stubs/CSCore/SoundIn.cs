@@ -37,22 +37,23 @@ namespace CSCore.SoundIn
         public WaveFormat Format { get; }
     }
 
-    /// <summary>Captures a capture device; without a Device, the default one.</summary>
-    public class WasapiCapture : ISoundIn
+    /// <summary>
+    /// What every capture shares: Initialize opens the device file that DevicePath names, and
+    /// Start and Stop run its playback into DataAvailable.
+    /// </summary>
+    public abstract class DeviceCapture : ISoundIn
     {
         private DevicePlayback _playback;
 
-        public MMDevice Device { get; set; }
         public WaveFormat WaveFormat => _playback?.Format;
         public event EventHandler<DataAvailableEventArgs> DataAvailable;
 
-        protected virtual DataFlow DataFlow => DataFlow.Capture;
+        protected abstract string DevicePath();
 
         public void Initialize()
         {
             _playback?.Stop();
-            var device = Device ?? new MMDeviceEnumerator().GetDefaultAudioEndpoint(DataFlow, Role.Console);
-            _playback = new DevicePlayback(device.DeviceID, e => DataAvailable?.Invoke(this, e));
+            _playback = new DevicePlayback(DevicePath(), e => DataAvailable?.Invoke(this, e));
         }
 
         public void Start()
@@ -64,6 +65,19 @@ namespace CSCore.SoundIn
 
         public void Stop() => _playback?.Stop();
         public void Dispose() => Stop();
+    }
+
+    /// <summary>Captures a capture device; without a Device, the default one.</summary>
+    public class WasapiCapture : DeviceCapture
+    {
+        public MMDevice Device { get; set; }
+
+        protected virtual DataFlow DataFlow => DataFlow.Capture;
+
+        protected override string DevicePath()
+        {
+            return (Device ?? new MMDeviceEnumerator().GetDefaultAudioEndpoint(DataFlow, Role.Console)).DeviceID;
+        }
     }
 
     /// <summary>Captures what an output device plays, i.e. the render device's file.</summary>
@@ -90,32 +104,17 @@ namespace CSCore.SoundIn
     }
 
     /// <summary>Captures a line-in (capture) device; without a Device, the first one.</summary>
-    public class WaveIn : ISoundIn
+    public class WaveIn : DeviceCapture
     {
-        private DevicePlayback _playback;
-
         public WaveInDevice Device { get; set; }
-        public WaveFormat WaveFormat => _playback?.Format;
-        public event EventHandler<DataAvailableEventArgs> DataAvailable;
 
-        public void Initialize()
+        protected override string DevicePath()
         {
-            _playback?.Stop();
             var device = Device ?? WaveInDevice.EnumerateDevices().FirstOrDefault();
             if (device == null)
                 throw new InvalidOperationException("No WaveIn device found.");
-            _playback = new DevicePlayback(device.FilePath, e => DataAvailable?.Invoke(this, e));
+            return device.FilePath;
         }
-
-        public void Start()
-        {
-            if (_playback == null)
-                throw new InvalidOperationException("Initialize must be called before Start.");
-            _playback.Start();
-        }
-
-        public void Stop() => _playback?.Stop();
-        public void Dispose() => Stop();
     }
 
     /// <summary>A device's WAV file (PCM 16-bit) handed out every 20 ms as it would be heard, looping.</summary>
