@@ -45,6 +45,19 @@ namespace Tools
         }
 
         /// <summary>
+        /// Lets the user pick the destination folder, starting at the one in the box.
+        /// </summary>
+        public static void SelectFolder(TextBox txtDestinationPath)
+        {
+            FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
+            folderBrowserDialog1.SelectedPath = txtDestinationPath.Text;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(folderBrowserDialog1.SelectedPath))
+            {
+                txtDestinationPath.Text = folderBrowserDialog1.SelectedPath;
+            }
+        }
+
+        /// <summary>
         /// A time entered as seconds ("90", "1.5") or as hh:mm:ss ("00:01:30"); anything else,
         /// empty or negative throws.
         /// </summary>

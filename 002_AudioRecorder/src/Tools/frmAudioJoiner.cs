@@ -78,12 +78,7 @@ namespace Tools
         {
             try
             {
-                FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
-                folderBrowserDialog1.SelectedPath = txtDestinationPath.Text;
-                if (folderBrowserDialog1.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(folderBrowserDialog1.SelectedPath))
-                {
-                    txtDestinationPath.Text = folderBrowserDialog1.SelectedPath;
-                }
+                ToolsFuns.SelectFolder(txtDestinationPath);
             }
             catch (Exception ex)
             {
