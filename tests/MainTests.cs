@@ -350,6 +350,8 @@ namespace AudioRecorder.Tests
             TestEnv.Call(form, "btnClear_Click");
             Assert.Equal(0, List.Items.Count);
             Assert.All(rows, r => Assert.False(File.Exists(FileOf(r))));
+            Assert.Equal("0 Items 00:00:00", F<ToolStripStatusLabel>("toolStripStatusItems").Text + " " + F<ToolStripStatusLabel>("toolStripStatusLength").Text);
+            Assert.DoesNotContain(Path.GetFileName(FileOf(rows[1])), File.ReadAllText(Path.Combine(dir, "listViewPlus1_data.xml")));
         }
 
         [Fact]
@@ -422,7 +424,7 @@ namespace AudioRecorder.Tests
 
         #region rules
         [Fact]
-        public void QualityPresets_SetTheFourCombos()
+        public void QualityPresets_SetTheFourCombos_AndASavedBitrateOutlivesThemOnLoad()
         {
             Start();
             var quality = F<ComboBox>("cboQuality");
@@ -430,6 +432,58 @@ namespace AudioRecorder.Tests
             Assert.Equal("32 8000 1 8", string.Join(" ", new[] { "cboBitrate", "cboSamplerate", "cboChannels", "cboBits" }.Select(c => F<ComboBox>(c).Text)));
             quality.SelectedIndex = 4;
             Assert.Equal("320 48000 2 32", string.Join(" ", new[] { "cboBitrate", "cboSamplerate", "cboChannels", "cboBits" }.Select(c => F<ComboBox>(c).Text)));
+
+            Options(x => { x.Element("General").Element("Quality").Value = "Low"; x.Element("General").Element("Bitrate").Value = "320"; });
+            TestEnv.Call(form, "LoadDefaultOptions");
+            Assert.Equal("Low 320", quality.Text + " " + F<ComboBox>("cboBitrate").Text);
+            var options = new frmOptions(0);
+            options.Show();
+            TestEnv.Pump(300);
+            Assert.Equal("Low 320", F<ComboBox>("cboQuality", options).Text + " " + F<ComboBox>("cboBitrate", options).Text);
+        }
+
+        [Fact]
+        public void SavedBarsAndInterval_DrawFromTheStart()
+        {
+            Start();
+            Options(x => { var p = x.Element("Player"); p.Element("VisualizationBarCount").Value = "20"; p.Element("VisualizationBarSpacing").Value = "5"; p.Element("VisualizationInterval").Value = "100"; });
+            form.Close();
+            Start();
+            var vis = F<CSAudioVisualization.AudioVisualization>("audioVisualization1");
+            var bars = F<WinformsVisualization.Visualization.LineSpectrum>("_lineSpectrum", vis);
+            Assert.Equal("20 5 100", bars.BarCount + " " + bars.BarSpacing + " " + F<System.Timers.Timer>("timer1", vis).Interval);
+        }
+
+        [Fact]
+        public void TotalLength_DoesNotWrapAtADay()
+        {
+            Start();
+            Record(500).SubItems[List._columns["Length"]].Tag = "90000";
+            TestEnv.Call(form, "GetListDetails");
+            Assert.Equal("25:00:00", F<ToolStripStatusLabel>("toolStripStatusLength").Text);
+        }
+
+        [Fact]
+        public void EmptyTrackPattern_GivesNoTrackNumber()
+        {
+            Start();
+            Options(x => x.Element("ID3Tags").Element("TagTrackNum").Value = "7");
+            Record(500);
+            Options(x => x.Element("ID3Tags").Element("TagTrackNum").Value = "");
+            ListViewItem row = Record(500);
+            Assert.Equal("", Run("ffprobe", "-v error -show_entries format_tags=track -of default=nw=1 \"" + FileOf(row) + "\""));
+        }
+
+        [Fact]
+        public void RecordRefusedOnAYearPattern_LeavesTheNextRecordingsHandlersSingle()
+        {
+            Start();
+            Options(x => x.Element("ID3Tags").Element("TagYear").Value = "year");
+            TestEnv.Call(form, "btnRecord_Click");
+            Assert.Equal(0, List.Items.Count);
+            Options(x => x.Element("ID3Tags").Element("TagYear").Value = "[year]");
+            Record(500);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(Path.Combine(dir, "Log", "AudioRecorder.log")), "Save ID3 Tags"));
         }
 
         [Fact]

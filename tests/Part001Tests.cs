@@ -102,6 +102,24 @@ namespace AudioRecorder.Tests
         }
 
         [Fact]
+        public void L2_VoicePrintIsStretchedToTheControl()
+        {
+            using (var form = Show(out var av))
+            {
+                av.VisMode = GraphMode.ModeVoicePrint3D;
+                av.Start();
+                Assert.True(TestEnv.WaitUntil(() => TestEnv.Get<int>(av, "_xpos") > 150, 5000));
+                av.Stop();
+                using (var shown = new Bitmap(av.picSpectrum.Width, av.picSpectrum.Height))
+                {
+                    av.picSpectrum.DrawToBitmap(shown, new Rectangle(Point.Empty, shown.Size));
+                    // The 880 Hz line is bright; the silence between is black or dark blue.
+                    Assert.Contains(Enumerable.Range(0, shown.Width * shown.Height), i => shown.GetPixel(i % shown.Width, i / shown.Width).GetBrightness() > 0.3f);
+                }
+            }
+        }
+
+        [Fact]
         public void L3_DevicesOfEachModeAndTheDefaults()
         {
             using (var form = Show(out var av))

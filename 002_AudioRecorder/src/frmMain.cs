@@ -270,15 +270,14 @@ namespace AudioRecorder
                 cboACMTags.Text = xmlDoc1.Element("General").Element("ACMTag").Value;
                 cboACMFormats.Text = xmlDoc1.Element("General").Element("ACMFormat").Value;
 
+                // Quality is applied first. If it changes the selection,
+                // cboQuality_SelectedIndexChanged fills in its preset, and the saved bitrate,
+                // samplerate, channels and bits loaded next replace it.
+                cboQuality.Text = xmlDoc1.Element("General").Element("Quality").Value;
                 cboBitrate.Text = xmlDoc1.Element("General").Element("Bitrate").Value;
                 cboSamplerate.Text = xmlDoc1.Element("General").Element("Samplerate").Value;
                 cboChannels.Text = xmlDoc1.Element("General").Element("Channels").Value;
                 cboBits.Text = xmlDoc1.Element("General").Element("Bits").Value;
-                // Quality is applied last. If it changes the selection,
-                // cboQuality_SelectedIndexChanged overwrites the bitrate, samplerate, channels and
-                // bits just loaded. If it matches the current selection, no event fires and the
-                // loaded values stay.
-                cboQuality.Text = xmlDoc1.Element("General").Element("Quality").Value;
 
                 // Only the exact string "true" checks the box; "True" or "1" leave it unchecked.
                 chkStartWhenNoise.Checked = (xmlDoc1.Element("Advanced").Element("StartWhenNoise").Value == "true" ? true : false);
@@ -506,8 +505,6 @@ namespace AudioRecorder
 
                 lblEmptyListViewMessage.Text = Core.App.AppEmptyListViewMessage;
 
-                StartVis();
-
                 listViewPlus1.Dock = DockStyle.Fill;
 
                 listViewPlus1.SmallImageList = imageList1;
@@ -522,6 +519,7 @@ namespace AudioRecorder
                 trckPlayerPosition.Visible = false;
 
                 SetView();
+                StartVis();
                 Show();
 
                 // Selecting the first row gives handlers that read SelectedIndices[0] a selection
@@ -857,13 +855,6 @@ namespace AudioRecorder
                 audioRecorder1.StopOnSilenceSeconds = int.Parse(txtStopWhenSilenceSeconds.Text);
 
 
-                // Handlers are added on every start and removed in RecordStopped. Subscriptions
-                // stay balanced only while each recording reaches RecordStopped; without the
-                // removals, each handler would fire once per earlier recording.
-                audioRecorder1.RecordDone += new EventHandler(RecordDoneX);
-                audioRecorder1.RecordStart += new EventHandler(RecordStartX);
-                audioRecorder1.RecordProgress += new CSAudioRecorder.OnRecordProgressEventHandler(RecordProgressX);
-
                 Core.PatternMaker pm = new Core.PatternMaker();
                 string fmt = DestinationFormat.ToString().ToLower();
                 char[] charsToTrim = { '\\' };
@@ -898,8 +889,8 @@ namespace AudioRecorder
 
                 _tag_comment = pm.replacer(TagComment);
 
-                // An empty TagTrackNum leaves _tag_num unchanged, so it keeps the previous
-                // recording's number (zero before the first).
+                // An empty TagTrackNum gives track number zero.
+                _tag_num = 0;
                 if (TagTrackNum != "")
                 {
                     _tag_num = int.Parse(pm.replacer(TagTrackNum));
@@ -908,6 +899,13 @@ namespace AudioRecorder
                 _tag_copyright = pm.replacer(TagCopyright);
 
                 audioRecorder1.FileName = (FileName);
+                // Handlers are added just before every start, after the patterns that can throw,
+                // and removed in RecordStopped. Subscriptions stay balanced only while each
+                // recording reaches RecordStopped; without the removals, each handler would fire
+                // once per earlier recording.
+                audioRecorder1.RecordDone += new EventHandler(RecordDoneX);
+                audioRecorder1.RecordStart += new EventHandler(RecordStartX);
+                audioRecorder1.RecordProgress += new CSAudioRecorder.OnRecordProgressEventHandler(RecordProgressX);
                 audioRecorder1.Start();
 
                 listViewPlus1.ShowItemToolTips = true;
@@ -2067,8 +2065,8 @@ namespace AudioRecorder
         #endregion
         /// <summary>
         /// Toggles the empty-list message and recomputes item count, total length and size from the
-        /// Length and Size Tags, then saves the list. An empty list returns early, so the totals
-        /// and saved data are not touched on that path.
+        /// Length and Size Tags, then saves the list. An empty list counts 0 items, 00:00:00 and
+        /// 0 bytes, and is saved empty.
         /// </summary>
         private void GetListDetails()
         {
@@ -2084,7 +2082,6 @@ namespace AudioRecorder
                 listViewPlus1.GridLines = false;
                 lblEmptyListViewMessage.Visible = true;
                 listViewPlus1_Resize(this, null);
-                return;
             }
             try
             {
@@ -2098,9 +2095,8 @@ namespace AudioRecorder
                     TotalSizeInBytes += long.Parse(_selItem.SubItems[listViewPlus1._columns["Size"]].Tag.ToString());
                 }
                 toolStripStatusItems.Text = TotalItems.ToString() + " Items";
-                // Example: Tags 90 and 45.5 give "00:02:15". "hh" is only the hours component, so
-                // totals of a day or more wrap: 90000 s shows as "01:00:00".
-                toolStripStatusLength.Text = TimeSpan.FromSeconds(TotalTimeInSeconds).ToString(@"hh\:mm\:ss");
+                // Example: Tags 90 and 45.5 give "00:02:15".
+                toolStripStatusLength.Text = GetTimeFromSecs((long)TotalTimeInSeconds);
                 toolStripStatusSize.Text = Core.Funs.SizeSuffix(TotalSizeInBytes, 1);
 
                 listViewPlus1.SaveData(null);
@@ -2346,22 +2342,22 @@ namespace AudioRecorder
         }
 
         /// <summary>
-        /// Only digit characters pass, so typed values are whole numbers. Every other key
-        /// character, Backspace included, is marked handled. Pasted text does not raise KeyPress.
+        /// Only digit and control characters (Backspace) pass, so typed values are whole numbers.
+        /// Every other key character is marked handled. Pasted text does not raise KeyPress.
         /// </summary>
         private void txtStartWhenNoiseVal_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void txtStopWhenSilenceVal_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void txtStopWhenSilenceSeconds_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void licenseToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1361,6 +1361,7 @@ namespace AudioRecorder
             this.cmdSaveToLogOpen.TabIndex = 46;
             this.cmdSaveToLogOpen.Text = "Open Destination";
             this.cmdSaveToLogOpen.UseVisualStyleBackColor = true;
+            this.cmdSaveToLogOpen.Click += new System.EventHandler(this.cmdOpenDestinationPath_Click);
             // 
             // cmdSaveToLogSelect
             // 
@@ -1370,6 +1371,7 @@ namespace AudioRecorder
             this.cmdSaveToLogSelect.TabIndex = 45;
             this.cmdSaveToLogSelect.Text = "Select";
             this.cmdSaveToLogSelect.UseVisualStyleBackColor = true;
+            this.cmdSaveToLogSelect.Click += new System.EventHandler(this.cmdSelectPath_Click);
             // 
             // txtSaveToLogPath
             // 

@@ -239,19 +239,21 @@ namespace AudioRecorder
         {
             try
             {
+                // The log folder's Select button shares this handler and acts on its own path.
+                TextBox txtPath = sender == cmdSaveToLogSelect ? txtSaveToLogPath : txtDestinationPath;
 
                 FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
 
-                folderBrowserDialog1.SelectedPath = txtDestinationPath.Text;
+                folderBrowserDialog1.SelectedPath = txtPath.Text;
 
                 if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
                 {
                     if (!string.IsNullOrWhiteSpace(folderBrowserDialog1.SelectedPath))
                     {
-                        txtDestinationPath.Text = folderBrowserDialog1.SelectedPath;
-                        if (txtDestinationPath.Text.Substring(txtDestinationPath.Text.Length - 1, 1) != "\\")
+                        txtPath.Text = folderBrowserDialog1.SelectedPath;
+                        if (txtPath.Text.Substring(txtPath.Text.Length - 1, 1) != "\\")
                         {
-                            txtDestinationPath.Text = txtDestinationPath.Text + "\\";
+                            txtPath.Text = txtPath.Text + "\\";
                         }
                     }
                 }
@@ -277,11 +279,12 @@ namespace AudioRecorder
                 cboDestinationFormat.SelectedValue = XML.Element("General").Element("DestinationFormat").Value;
                 cboACMTags.Text = XML.Element("General").Element("ACMTag").Value;
                 cboACMFormats.Text = XML.Element("General").Element("ACMFormat").Value;
+                // Quality first: its preset is then replaced by the saved four values.
+                cboQuality.Text = XML.Element("General").Element("Quality").Value;
                 cboBitrate.Text = XML.Element("General").Element("Bitrate").Value;
                 cboSamplerate.Text = XML.Element("General").Element("Samplerate").Value;
                 cboChannels.Text = XML.Element("General").Element("Channels").Value;
                 cboBits.Text = XML.Element("General").Element("Bits").Value;
-                cboQuality.Text = XML.Element("General").Element("Quality").Value;
                 txtDestinationPath.Text = XML.Element("General").Element("DestinationPath").Value;
                 txtDestinationDirectoryPattern.Text = XML.Element("General").Element("DestinationDirectoryPattern").Value;
                 txtDestinationFilePattern.Text = XML.Element("General").Element("DestinationFilePattern").Value;
@@ -453,8 +456,10 @@ namespace AudioRecorder
         {
             try
             {
-                // Quoted without the trailing backslash, which would escape the closing quote.
-                Process.Start("explorer.exe", "\"" + txtDestinationPath.Text.TrimEnd('\\') + "\"");
+                // Quoted without the trailing backslash, which would escape the closing quote. The
+                // log folder's Open Destination button shares this handler.
+                TextBox txtPath = sender == cmdSaveToLogOpen ? txtSaveToLogPath : txtDestinationPath;
+                Process.Start("explorer.exe", "\"" + txtPath.Text.TrimEnd('\\') + "\"");
             }
             catch (Exception ex)
             {
@@ -584,17 +589,17 @@ namespace AudioRecorder
 
         private void txtStartWhenNoiseVal_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void txtStopWhenSilenceVal_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void txtStopWhenSilenceSeconds_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void txtVisualizationBarSpacing_KeyPress(object sender, KeyPressEventArgs e)
@@ -867,17 +872,17 @@ namespace AudioRecorder
 
         private void txtVisualizationBarSpacing_KeyPress_1(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void txtVisualizationBarCount_KeyPress_1(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void txtVisualizationInterval_KeyPress_1(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
     }

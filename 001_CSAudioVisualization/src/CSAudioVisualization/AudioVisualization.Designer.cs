@@ -34,6 +34,7 @@ namespace CSAudioVisualization
             this.pictureBoxGraph.Location = new System.Drawing.Point(-6, 66);
             this.pictureBoxGraph.Name = "pictureBoxGraph";
             this.pictureBoxGraph.Size = new System.Drawing.Size(813, 318);
+            this.pictureBoxGraph.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBoxGraph.TabIndex = 1;
             this.pictureBoxGraph.TabStop = false;
             // 

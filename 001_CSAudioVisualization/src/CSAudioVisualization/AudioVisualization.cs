@@ -32,7 +32,7 @@ namespace CSAudioVisualization
         System.Timers.Timer timer1;
         /// <summary>
         /// Fixed 2000 x 600 canvas for the voice print. It keeps earlier columns between ticks, and
-        /// its size does not follow the control's size.
+        /// its size does not follow the control's size: pictureBoxGraph stretches it to the control.
         /// </summary>
         private readonly Bitmap _bitmap = new Bitmap(2000, 600);
         #endregion
