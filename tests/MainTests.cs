@@ -418,6 +418,22 @@ namespace AudioRecorder.Tests
             TestEnv.Call(form, "aboutToolStripMenuItem_Click");
             Assert.Contains(Core.App.AppName, answered());
         }
+
+        [Fact]
+        public void RecordWhilePaused_IsAlreadyRecording_AndClosingFinishesTheFile()
+        {
+            Start();
+            TestEnv.Call(form, "btnRecord_Click");
+            string file = FileOf(List.Items[F<string>("_selecteditem")]);
+            TestEnv.Pump(1000);
+            TestEnv.Call(form, "btnRecordPause_Click");
+            var answered = Answer(DialogResult.OK);
+            TestEnv.Call(form, "recordToolStripMenuItem_Click");
+            Assert.Equal("Already recording.", answered());
+            Assert.Equal(1, List.Items.Count);
+            form.Close();
+            Assert.InRange(Duration(file), 0.5, 3.0);
+        }
         #endregion
 
         #region rules

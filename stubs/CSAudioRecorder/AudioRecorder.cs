@@ -75,7 +75,8 @@ namespace CSAudioRecorder
         [Description("2")] Stereo = 2
     }
 
-    public enum RecordingState { Ready, Recording, Paused }
+    // A paused recording stays Recording (the program knows only these two states).
+    public enum RecordingState { Ready, Recording }
 
     public enum ACM_FORMAT { CONVERT, WFORMATTAG_FLAT }
 
@@ -121,6 +122,7 @@ namespace CSAudioRecorder
         private long _dataBytes;
         private bool _heard;
         private bool _stopping;
+        private volatile bool _paused;
         private double _silentSeconds;
         private DateTime _lastProgress;
         private SynchronizationContext _context;
@@ -265,6 +267,7 @@ namespace CSAudioRecorder
             _heard = !StartOnNoise;
             _silentSeconds = 0;
             _stopping = false;
+            _paused = false;
             _lastProgress = DateTime.MinValue;
             _context = SynchronizationContext.Current;
             _soundIn = soundIn;
@@ -277,14 +280,12 @@ namespace CSAudioRecorder
 
         public void Pause()
         {
-            if (_state == RecordingState.Recording)
-                _state = RecordingState.Paused;
+            _paused = true;
         }
 
         public void UnPause()
         {
-            if (_state == RecordingState.Paused)
-                _state = RecordingState.Recording;
+            _paused = false;
         }
 
         /// <summary>Ends the recording; the file is encoded on a worker thread, then RecordDone follows.</summary>
@@ -320,7 +321,7 @@ namespace CSAudioRecorder
             {
                 if (_temp == null || _stopping)
                     return;
-                if (_state == RecordingState.Recording)
+                if (!_paused)
                 {
                     float level = PeakPercent(e.Data, e.Offset, e.ByteCount);
                     if (level >= StartOnNoiseVal)
