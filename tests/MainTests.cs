@@ -434,6 +434,20 @@ namespace AudioRecorder.Tests
             form.Close();
             Assert.InRange(Duration(file), 0.5, 3.0);
         }
+
+        [Fact]
+        public void PlayAac_RunsToItsEnd_TrackbarMaximumIsItsDecodedLength()
+        {
+            Start();
+            F<ComboBox>("cboDestinationFormat").SelectedValue = "AAC";
+            string file = FileOf(Record(3000));
+            string decoded = Run("ffmpeg", "-v error -i \"" + file + "\" -f null - -progress pipe:1").Split('\n').Last(l => l.StartsWith("out_time_us="));
+            var trackbar = F<TrackBar>("trckPlayerPosition");
+            TestEnv.Call(form, "btnPlay_Click");
+            Assert.Equal(long.Parse(decoded.Substring(12)) / 1000000, trackbar.Maximum);
+            Assert.True(TestEnv.WaitUntil(() => trackbar.Visible));
+            Assert.True(TestEnv.WaitUntil(() => !trackbar.Visible, 15000));
+        }
         #endregion
 
         #region rules
