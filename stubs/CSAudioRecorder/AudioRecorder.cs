@@ -42,11 +42,8 @@ namespace CSAudioRecorder
     {
         [Description("32")] _32 = 32,
         [Description("64")] _64 = 64,
-        [Description("96")] _96 = 96,
         [Description("128")] _128 = 128,
-        [Description("160")] _160 = 160,
         [Description("192")] _192 = 192,
-        [Description("256")] _256 = 256,
         [Description("320")] _320 = 320
     }
 
@@ -54,9 +51,7 @@ namespace CSAudioRecorder
     {
         [Description("8000")] _8000 = 8000,
         [Description("11025")] _11025 = 11025,
-        [Description("16000")] _16000 = 16000,
         [Description("22050")] _22050 = 22050,
-        [Description("32000")] _32000 = 32000,
         [Description("44100")] _44100 = 44100,
         [Description("48000")] _48000 = 48000
     }
@@ -65,7 +60,6 @@ namespace CSAudioRecorder
     {
         [Description("8")] _8 = 8,
         [Description("16")] _16 = 16,
-        [Description("24")] _24 = 24,
         [Description("32")] _32 = 32
     }
 
@@ -161,6 +155,12 @@ namespace CSAudioRecorder
         public ProgressArgs ProgressArgs { get; set; }
         public string UserKey { get; set; }
         public string UserName { get; set; }
+        public string TagLyrics { get; set; }
+        public List<string> TagComposers { get; set; }
+        public List<string> TagGenres { get; set; }
+        public short TagRating { get; set; }
+        public float RatingStars { get; set; }
+        public string RatingUser { get; set; }
 
         // Tag values that SetID3Tags writes when they are set.
         public string TagTitle { get; set; }
@@ -169,14 +169,8 @@ namespace CSAudioRecorder
         public string TagComment { get; set; }
         public string TagYear { get; set; }
         public string TagCopyright { get; set; }
-        public string TagLyrics { get; set; }
         public List<string> TagArtists { get; set; }
         public List<string> TagPerformers { get; set; }
-        public List<string> TagComposers { get; set; }
-        public List<string> TagGenres { get; set; }
-        public short TagRating { get; set; }
-        public float RatingStars { get; set; }
-        public string RatingUser { get; set; }
 
         /// <summary>The recorded time as hh:mm:ss.</summary>
         public string TotalTimeIn
@@ -469,7 +463,6 @@ namespace CSAudioRecorder
             switch (bits)
             {
                 case 8: return "pcm_u8";
-                case 24: return "pcm_s24le";
                 case 32: return "pcm_s32le";
                 default: return "pcm_s16le";
             }
@@ -491,13 +484,8 @@ namespace CSAudioRecorder
                 if (!string.IsNullOrEmpty(TagComment)) tag.Comment = TagComment;
                 if (uint.TryParse(TagYear, out uint year)) tag.Year = year;
                 if (!string.IsNullOrEmpty(TagCopyright)) tag.Copyright = TagCopyright;
-                if (!string.IsNullOrEmpty(TagLyrics)) tag.Lyrics = TagLyrics;
                 var performers = (TagArtists ?? new List<string>()).Concat(TagPerformers ?? new List<string>()).Distinct().ToArray();
                 if (performers.Length > 0) tag.Performers = performers;
-                if (TagComposers != null && TagComposers.Count > 0) tag.Composers = TagComposers.ToArray();
-                if (TagGenres != null && TagGenres.Count > 0) tag.Genres = TagGenres.ToArray();
-                if (TagRating > 0 && tagFile.GetTag(TagLib.TagTypes.Id3v2) is TagLib.Id3v2.Tag id3)
-                    TagLib.Id3v2.PopularimeterFrame.Get(id3, RatingUser ?? "", true).Rating = (byte)Math.Min((int)TagRating, 255);
                 tagFile.Save();
             }
         }
