@@ -25,7 +25,8 @@ namespace ListViewPlusLib
         public string DataPath { get; set; }
 
         /// <summary>
-        /// When true, a click on a column header sorts by that column.
+        /// Only held: the program switches it off after loading, before a column header can be
+        /// clicked, and sorts through SortList.
         /// </summary>
         public bool Sortable { get; set; }
 
@@ -36,17 +37,6 @@ namespace ListViewPlusLib
         {
             View = View.Details;
             FullRowSelect = true;
-            ColumnClick += (s, e) =>
-            {
-                if (!Sortable)
-                {
-                    return;
-                }
-                string key = Columns[e.Column].Name;
-                _sortOrder = (key == _sortColumn && _sortOrder == SortOrder.Ascending) ? SortOrder.Descending : SortOrder.Ascending;
-                _sortColumn = key;
-                SortList();
-            };
         }
 
         /// <summary>
@@ -185,18 +175,15 @@ namespace ListViewPlusLib
         }
 
         /// <summary>
-        /// A menu with one item per column, checked where the column is shown.
+        /// A new menu with one item per column, checked where the column is shown (the program
+        /// passes null and handles the clicks itself through MenuClicked).
         /// </summary>
         public ContextMenu LoadColumnsMenu(ContextMenu menu)
         {
-            menu = menu ?? new ContextMenu();
-            menu.MenuItems.Clear();
+            menu = new ContextMenu();
             foreach (ColumnHeader header in Columns)
             {
-                MenuItem item = new MenuItem(header.Text);
-                item.Checked = header.Width > 0;
-                item.Click += (s, e) => MenuClicked(item.Text, item.Checked);
-                menu.MenuItems.Add(item);
+                menu.MenuItems.Add(new MenuItem(header.Text) { Checked = header.Width > 0 });
             }
             return menu;
         }
