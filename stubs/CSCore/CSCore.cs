@@ -52,19 +52,17 @@ namespace CSCore
         }
     }
 
-    /// <summary>16-bit PCM (or 32-bit float) bytes read as float samples in -1..1.</summary>
+    /// <summary>16-bit PCM bytes read as float samples in -1..1.</summary>
     internal class WaveToSampleSource : ISampleSource
     {
         private readonly IWaveSource _source;
-        private readonly int _bytes;
         private byte[] _buffer = new byte[0];
 
         public WaveToSampleSource(IWaveSource source)
         {
             _source = source;
-            _bytes = source.WaveFormat.BitsPerSample / 8;
-            if (_bytes != 2 && _bytes != 4)
-                throw new NotSupportedException("Only 16-bit PCM and 32-bit float are supported.");
+            if (source.WaveFormat.BitsPerSample != 16)
+                throw new NotSupportedException("Only 16-bit PCM is supported.");
             WaveFormat = new WaveFormat(source.WaveFormat.SampleRate, 32, source.WaveFormat.Channels);
         }
 
@@ -72,14 +70,11 @@ namespace CSCore
 
         public int Read(float[] buffer, int offset, int count)
         {
-            if (_buffer.Length < count * _bytes)
-                _buffer = new byte[count * _bytes];
-            int samples = _source.Read(_buffer, 0, count * _bytes) / _bytes;
-            if (_bytes == 4)
-                Buffer.BlockCopy(_buffer, 0, buffer, offset * 4, samples * 4);
-            else
-                for (int i = 0; i < samples; i++)
-                    buffer[offset + i] = BitConverter.ToInt16(_buffer, i * 2) / 32768f;
+            if (_buffer.Length < count * 2)
+                _buffer = new byte[count * 2];
+            int samples = _source.Read(_buffer, 0, count * 2) / 2;
+            for (int i = 0; i < samples; i++)
+                buffer[offset + i] = BitConverter.ToInt16(_buffer, i * 2) / 32768f;
             return samples;
         }
 
@@ -89,19 +84,17 @@ namespace CSCore
         }
     }
 
-    /// <summary>Float samples written as 16-bit PCM (clipped) or 32-bit float bytes.</summary>
+    /// <summary>Float samples written as 16-bit PCM (clipped).</summary>
     internal class SampleToWaveSource : IWaveSource
     {
         private readonly ISampleSource _source;
-        private readonly int _bytes;
         private float[] _buffer = new float[0];
 
         public SampleToWaveSource(ISampleSource source, int bits)
         {
-            if (bits != 16 && bits != 32)
-                throw new NotSupportedException("Only 16-bit PCM and 32-bit float are supported.");
+            if (bits != 16)
+                throw new NotSupportedException("Only 16-bit PCM is supported.");
             _source = source;
-            _bytes = bits / 8;
             WaveFormat = new WaveFormat(source.WaveFormat.SampleRate, bits, source.WaveFormat.Channels);
         }
 
@@ -109,20 +102,17 @@ namespace CSCore
 
         public int Read(byte[] buffer, int offset, int count)
         {
-            int wanted = count / _bytes;
+            int wanted = count / 2;
             if (_buffer.Length < wanted)
                 _buffer = new float[wanted];
             int samples = _source.Read(_buffer, 0, wanted);
-            if (_bytes == 4)
-                Buffer.BlockCopy(_buffer, 0, buffer, offset, samples * 4);
-            else
-                for (int i = 0; i < samples; i++)
-                {
-                    short value = (short)Math.Max(short.MinValue, Math.Min(short.MaxValue, Math.Round(_buffer[i] * 32768f)));
-                    buffer[offset + i * 2] = (byte)value;
-                    buffer[offset + i * 2 + 1] = (byte)(value >> 8);
-                }
-            return samples * _bytes;
+            for (int i = 0; i < samples; i++)
+            {
+                short value = (short)Math.Max(short.MinValue, Math.Min(short.MaxValue, Math.Round(_buffer[i] * 32768f)));
+                buffer[offset + i * 2] = (byte)value;
+                buffer[offset + i * 2 + 1] = (byte)(value >> 8);
+            }
+            return samples * 2;
         }
 
         public void Dispose()

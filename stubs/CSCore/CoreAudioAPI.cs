@@ -9,12 +9,11 @@ using System.Linq;
 
 namespace CSCore.CoreAudioAPI
 {
-    public enum DataFlow { Render, Capture, All }
+    public enum DataFlow { Render, Capture }
 
-    [Flags]
-    public enum DeviceState { Active = 1, Disabled = 2, NotPresent = 4, UnPlugged = 8, All = 15 }
+    public enum DeviceState { Active = 1 }
 
-    public enum Role { Console, Multimedia, Communications }
+    public enum Role { Console }
 
     public class MMDevice : IDisposable
     {
@@ -27,8 +26,6 @@ namespace CSCore.CoreAudioAPI
         public string FriendlyName { get; }
         /// <summary>The full path of the device's WAV file.</summary>
         public string DeviceID { get; }
-
-        public override string ToString() => FriendlyName;
 
         public void Dispose()
         {
@@ -64,14 +61,7 @@ namespace CSCore.CoreAudioAPI
 
         public MMDeviceCollection EnumAudioEndpoints(DataFlow dataFlow, DeviceState stateMask)
         {
-            var files = new List<string>();
-            if ((stateMask & DeviceState.Active) != 0)
-            {
-                if (dataFlow != DataFlow.Capture)
-                    files.AddRange(DeviceFiles("render"));
-                if (dataFlow != DataFlow.Render)
-                    files.AddRange(DeviceFiles("capture"));
-            }
+            var files = DeviceFiles(dataFlow == DataFlow.Render ? "render" : "capture");
             return new MMDeviceCollection(files.Select(f => new MMDevice(f)));
         }
 

@@ -4,11 +4,7 @@ using System;
 
 namespace CSCore.DSP
 {
-    public enum FftSize
-    {
-        Fft64 = 64, Fft128 = 128, Fft256 = 256, Fft512 = 512, Fft1024 = 1024,
-        Fft2048 = 2048, Fft4096 = 4096, Fft8192 = 8192, Fft16384 = 16384
-    }
+    public enum FftSize { Fft4096 = 4096 }
 
     /// <summary>Holds the last FftSize samples, the channels of each frame averaged.</summary>
     public class FftProvider

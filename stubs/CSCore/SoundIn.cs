@@ -67,23 +67,17 @@ namespace CSCore.SoundIn
         public void Dispose() => Stop();
     }
 
-    /// <summary>Captures a capture device; without a Device, the default one.</summary>
+    /// <summary>Captures the capture device Device.</summary>
     public class WasapiCapture : DeviceCapture
     {
         public MMDevice Device { get; set; }
 
-        protected virtual DataFlow DataFlow => DataFlow.Capture;
-
-        protected override string DevicePath()
-        {
-            return (Device ?? new MMDeviceEnumerator().GetDefaultAudioEndpoint(DataFlow, Role.Console)).DeviceID;
-        }
+        protected override string DevicePath() => Device.DeviceID;
     }
 
     /// <summary>Captures what an output device plays, i.e. the render device's file.</summary>
     public class WasapiLoopbackCapture : WasapiCapture
     {
-        protected override DataFlow DataFlow => DataFlow.Render;
     }
 
     public class WaveInDevice
@@ -103,18 +97,12 @@ namespace CSCore.SoundIn
         }
     }
 
-    /// <summary>Captures a line-in (capture) device; without a Device, the first one.</summary>
+    /// <summary>Captures the line-in (capture) device Device.</summary>
     public class WaveIn : DeviceCapture
     {
         public WaveInDevice Device { get; set; }
 
-        protected override string DevicePath()
-        {
-            var device = Device ?? WaveInDevice.EnumerateDevices().FirstOrDefault();
-            if (device == null)
-                throw new InvalidOperationException("No WaveIn device found.");
-            return device.FilePath;
-        }
+        protected override string DevicePath() => Device.FilePath;
     }
 
     /// <summary>A device's WAV file (PCM 16-bit) handed out every 20 ms as it would be heard, looping.</summary>
