@@ -63,10 +63,6 @@ namespace Core
         public static string SizeSuffix(long bytes, int decimalPlaces)
         {
             string[] suffixes = { "bytes", "KB", "MB", "GB", "TB", "PB", "EB" };
-            if (bytes < 0)
-            {
-                return "-" + SizeSuffix(-bytes, decimalPlaces);
-            }
             int mag = 0;
             decimal value = bytes;
             while (Math.Round(value, decimalPlaces) >= 1024 && mag < suffixes.Length - 1)

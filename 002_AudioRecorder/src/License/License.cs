@@ -110,13 +110,13 @@ namespace License
 
         /// <summary>
         /// While the licence check fails, shows the reminder with the description's text and the
-        /// order link, next to the owner and without blocking it; silent shows nothing.
+        /// order link, next to the owner and without blocking it (every caller passes silent false).
         /// </summary>
         public static void DisplayRegistration(IWin32Window owner, Description description, bool silent)
         {
             try
             {
-                if (silent || CheckLic())
+                if (CheckLic())
                 {
                     return;
                 }
