@@ -207,7 +207,7 @@ namespace AudioRecorder.Tests
         public void Renderers_DrawOnlyNewData_TheLoudestBarAtTheTone()
         {
             var provider = new BasicSpectrumProvider(2, 48000, FftSize.Fft4096);
-            var bars = new LineSpectrum(FftSize.Fft4096) { SpectrumProvider = provider, BarCount = 10, MaximumFrequency = 10000, ScalingStrategy = ScalingStrategy.Linear };
+            var bars = new LineSpectrum(FftSize.Fft4096) { SpectrumProvider = provider, BarCount = 10, MaximumFrequency = 10000, ScalingStrategy = ScalingStrategy.Decibel };
             var print = new VoicePrint3DSpectrum(FftSize.Fft4096) { SpectrumProvider = provider, PointCount = 10 };
             var samples = Tone(2500, 48000, 4096);
             provider.Add(samples, samples.Length);

@@ -6,7 +6,6 @@ namespace WinformsVisualization.Visualization
     public enum ScalingStrategy
     {
         Decibel,
-        Linear,
         Sqrt
     }
 
@@ -80,11 +79,8 @@ namespace WinformsVisualization.Visualization
                 case ScalingStrategy.Decibel:
                     value = (20 * Math.Log10(Math.Max(magnitude, 1e-10)) - MinDbValue) / -MinDbValue;
                     break;
-                case ScalingStrategy.Sqrt:
-                    value = Math.Sqrt(magnitude);
-                    break;
                 default:
-                    value = magnitude;
+                    value = Math.Sqrt(magnitude);
                     break;
             }
             return Math.Max(0, Math.Min(1, value));
