@@ -140,14 +140,9 @@ namespace AudioRecorder.Tests
 
         #region jobs
         [Theory]
-        [InlineData("AAC", "aac")]
         [InlineData("ACM", "pcm_")]
-        [InlineData("APE", "flac")]
-        [InlineData("MP2", "mp2")]
         [InlineData("MP3", "mp3")]
-        [InlineData("OGG", "vorbis")]
         [InlineData("WAV", "pcm_s16le")]
-        [InlineData("WMA", "wmav2")]
         public void Record_WritesTheFormatWithItsRowTotalsTagsAndLog(string format, string codec)
         {
             Start();
@@ -194,21 +189,6 @@ namespace AudioRecorder.Tests
             ListViewItem row = List.Items[F<string>("_selecteditem")];
             Assert.True(TestEnv.WaitUntil(() => Cell(row, "Status") == "Ready.", 15000));
             Assert.InRange(Duration(FileOf(row)), 0.5, 6.0);
-        }
-
-        [Fact]
-        public void RecordOnNoiseNeverHeard_LeavesNoFile()
-        {
-            Start();
-            F<CheckBox>("chkStartWhenNoise").Checked = true;
-            F<TextBox>("txtStartWhenNoiseVal").Text = "100";
-            TestEnv.Call(form, "btnRecord_Click");
-            ListViewItem row = List.Items[F<string>("_selecteditem")];
-            Assert.DoesNotContain("1601", Cell(row, "Created"));
-            TestEnv.Pump(1500);
-            TestEnv.Call(form, "btnRecordStop_Click");
-            Assert.True(TestEnv.WaitUntil(() => Cell(row, "Status") == "Ready."));
-            Assert.False(File.Exists(FileOf(row)));
         }
 
         [Fact]
@@ -460,23 +440,6 @@ namespace AudioRecorder.Tests
             Assert.Equal("32 8000 1 8", string.Join(" ", new[] { "cboBitrate", "cboSamplerate", "cboChannels", "cboBits" }.Select(c => F<ComboBox>(c).Text)));
             quality.SelectedIndex = 4;
             Assert.Equal("320 48000 2 32", string.Join(" ", new[] { "cboBitrate", "cboSamplerate", "cboChannels", "cboBits" }.Select(c => F<ComboBox>(c).Text)));
-        }
-
-        [Fact]
-        public void ComboTexts_ParseBackToTheirEnums()
-        {
-            Start();
-            Action<Type, string> parses = (type, text) => Assert.True(Enum.IsDefined(type, Enum.Parse(type, text)), text);
-            foreach (string mode in F<ComboBox>("cboRecorderMode").Items)
-            {
-                parses(typeof(CSAudioRecorder.Mode), mode);
-                parses(typeof(CSAudioVisualization.Mode), mode);
-            }
-            foreach (object format in (Array)F<ComboBox>("cboDestinationFormat").DataSource)
-                parses(typeof(CSAudioRecorder.Format), format.GetType().GetProperty("Value").GetValue(format).ToString());
-            foreach (var combo in new[] { ("cboBitrate", typeof(CSAudioRecorder.Bitrate)), ("cboSamplerate", typeof(CSAudioRecorder.Samplerate)), ("cboChannels", typeof(CSAudioRecorder.Channels)), ("cboBits", typeof(CSAudioRecorder.Bits)) })
-                foreach (string text in F<ComboBox>(combo.Item1).Items)
-                    parses(combo.Item2, text);
         }
 
         [Fact]

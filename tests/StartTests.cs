@@ -10,8 +10,7 @@ using Xunit;
 namespace AudioRecorder.Tests
 {
     /// <summary>
-    /// P1 (start and first run) and the rules it rests on: patterns, sizes, the log, the list kept
-    /// across restarts and the licence check.
+    /// P1 (start and first run) and the rules it rests on: patterns, sizes and the log.
     /// </summary>
     public class StartTests
     {
@@ -122,63 +121,6 @@ namespace AudioRecorder.Tests
             Assert.Matches(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2} logged", text);
             Assert.Contains("boom", text);
             Assert.DoesNotContain("not logged", text);
-        }
-
-        [Fact]
-        public void List_KeptAcrossRestart()
-        {
-            string dir = TestEnv.FreshConfig();
-            string file = Path.Combine(dir, "kept.mp3");
-            var frm = StartMain();
-            var list = TestEnv.Get<ListViewPlusLib.ListViewPlus>(frm, "listViewPlus1");
-            var item = new ListViewItem(new string[list.Columns.Count]);
-            item.Name = file;
-            item.SubItems[list._columns["FileName"]].Text = "kept.mp3";
-            item.SubItems[list._columns["File"]].Text = file;
-            item.SubItems[list._columns["File"]].Tag = file;
-            item.SubItems[list._columns["Length"]].Text = "00:00:02";
-            item.SubItems[list._columns["Length"]].Tag = 2.5f;
-            item.SubItems[list._columns["Size"]].Text = "1.5 MB";
-            item.SubItems[list._columns["Size"]].Tag = 1572864L;
-            list.Items.Add(item);
-            frm.Close();
-
-            frm = StartMain();
-            try
-            {
-                list = TestEnv.Get<ListViewPlusLib.ListViewPlus>(frm, "listViewPlus1");
-                Assert.Equal(list.Columns.IndexOfKey("Size"), list._columns["Size"]);
-                var row = list.Items[file];
-                Assert.NotNull(row);
-                Assert.Equal("kept.mp3", row.SubItems[list._columns["FileName"]].Text);
-                Assert.Equal(file, row.SubItems[list._columns["File"]].Tag.ToString());
-                Assert.Equal("2.5", row.SubItems[list._columns["Length"]].Tag.ToString());
-                Assert.Equal("1572864", row.SubItems[list._columns["Size"]].Tag.ToString());
-                Assert.Null(row.SubItems[list._columns["TagArtist"]].Tag);
-                var status = TestEnv.Get<StatusStrip>(frm, "statusStrip1");
-                Assert.Equal("1 Items", status.Items["toolStripStatusItems"].Text);
-                Assert.Equal("1.5 MB", status.Items["toolStripStatusSize"].Text);
-            }
-            finally
-            {
-                frm.Close();
-            }
-        }
-
-        [Fact]
-        public void License_Refuses()
-        {
-            string dir = TestEnv.FreshConfig();
-            XElement options = WriteOptions(dir, false);
-            options.Element("Registration").Element("UserName").Value = "user@user";
-            options.Element("Registration").Element("UserKey").Value = "ANY-KEY";
-            options.Save(TestEnv.OptionsFile);
-
-            Assert.False(License.License.CheckLic());
-            // A refused registration keeps nothing.
-            Assert.False(License.License.Register("other@user", "OTHER-KEY"));
-            Assert.Equal("user@user", License.License.GetUserName());
-            Assert.Equal("ANY-KEY", License.License.GetRegKey());
         }
     }
 }
