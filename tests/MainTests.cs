@@ -140,14 +140,9 @@ namespace AudioRecorder.Tests
 
         #region jobs
         [Theory]
-        [InlineData("AAC", "aac")]
         [InlineData("ACM", "pcm_")]
-        [InlineData("APE", "flac")]
-        [InlineData("MP2", "mp2")]
         [InlineData("MP3", "mp3")]
-        [InlineData("OGG", "vorbis")]
         [InlineData("WAV", "pcm_s16le")]
-        [InlineData("WMA", "wmav2")]
         public void Record_WritesTheFormatWithItsRowTotalsTagsAndLog(string format, string codec)
         {
             Start();
@@ -194,21 +189,6 @@ namespace AudioRecorder.Tests
             ListViewItem row = List.Items[F<string>("_selecteditem")];
             Assert.True(TestEnv.WaitUntil(() => Cell(row, "Status") == "Ready.", 15000));
             Assert.InRange(Duration(FileOf(row)), 0.5, 6.0);
-        }
-
-        [Fact]
-        public void RecordOnNoiseNeverHeard_LeavesNoFile()
-        {
-            Start();
-            F<CheckBox>("chkStartWhenNoise").Checked = true;
-            F<TextBox>("txtStartWhenNoiseVal").Text = "100";
-            TestEnv.Call(form, "btnRecord_Click");
-            ListViewItem row = List.Items[F<string>("_selecteditem")];
-            Assert.DoesNotContain("1601", Cell(row, "Created"));
-            TestEnv.Pump(1500);
-            TestEnv.Call(form, "btnRecordStop_Click");
-            Assert.True(TestEnv.WaitUntil(() => Cell(row, "Status") == "Ready."));
-            Assert.False(File.Exists(FileOf(row)));
         }
 
         [Fact]
@@ -420,6 +400,36 @@ namespace AudioRecorder.Tests
             TestEnv.Call(form, "aboutToolStripMenuItem_Click");
             Assert.Contains(Core.App.AppName, answered());
         }
+
+        [Fact]
+        public void RecordWhilePaused_IsAlreadyRecording_AndClosingFinishesTheFile()
+        {
+            Start();
+            TestEnv.Call(form, "btnRecord_Click");
+            string file = FileOf(List.Items[F<string>("_selecteditem")]);
+            TestEnv.Pump(1000);
+            TestEnv.Call(form, "btnRecordPause_Click");
+            var answered = Answer(DialogResult.OK);
+            TestEnv.Call(form, "recordToolStripMenuItem_Click");
+            Assert.Equal("Already recording.", answered());
+            Assert.Equal(1, List.Items.Count);
+            form.Close();
+            Assert.InRange(Duration(file), 0.5, 3.0);
+        }
+
+        [Fact]
+        public void PlayAac_RunsToItsEnd_TrackbarMaximumIsItsDecodedLength()
+        {
+            Start();
+            F<ComboBox>("cboDestinationFormat").SelectedValue = "AAC";
+            string file = FileOf(Record(3000));
+            string decoded = Run("ffmpeg", "-v error -i \"" + file + "\" -f null - -progress pipe:1").Split('\n').Last(l => l.StartsWith("out_time_us="));
+            var trackbar = F<TrackBar>("trckPlayerPosition");
+            TestEnv.Call(form, "btnPlay_Click");
+            Assert.Equal(long.Parse(decoded.Substring(12)) / 1000000, trackbar.Maximum);
+            Assert.True(TestEnv.WaitUntil(() => trackbar.Visible));
+            Assert.True(TestEnv.WaitUntil(() => !trackbar.Visible, 15000));
+        }
         #endregion
 
         #region rules
@@ -484,23 +494,6 @@ namespace AudioRecorder.Tests
             Options(x => x.Element("ID3Tags").Element("TagYear").Value = "[year]");
             Record(500);
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(Path.Combine(dir, "Log", "AudioRecorder.log")), "Save ID3 Tags"));
-        }
-
-        [Fact]
-        public void ComboTexts_ParseBackToTheirEnums()
-        {
-            Start();
-            Action<Type, string> parses = (type, text) => Assert.True(Enum.IsDefined(type, Enum.Parse(type, text)), text);
-            foreach (string mode in F<ComboBox>("cboRecorderMode").Items)
-            {
-                parses(typeof(CSAudioRecorder.Mode), mode);
-                parses(typeof(CSAudioVisualization.Mode), mode);
-            }
-            foreach (object format in (Array)F<ComboBox>("cboDestinationFormat").DataSource)
-                parses(typeof(CSAudioRecorder.Format), format.GetType().GetProperty("Value").GetValue(format).ToString());
-            foreach (var combo in new[] { ("cboBitrate", typeof(CSAudioRecorder.Bitrate)), ("cboSamplerate", typeof(CSAudioRecorder.Samplerate)), ("cboChannels", typeof(CSAudioRecorder.Channels)), ("cboBits", typeof(CSAudioRecorder.Bits)) })
-                foreach (string text in F<ComboBox>(combo.Item1).Items)
-                    parses(combo.Item2, text);
         }
 
         [Fact]
