@@ -26,7 +26,7 @@ namespace AudioRecorder.Tests
         }
 
         /// <summary>The shipped Options.xml in a fresh config folder, with the log settings given.</summary>
-        private static XElement WriteOptions(string dir, bool saveToLog)
+        private static void WriteOptions(string dir, bool saveToLog)
         {
             Directory.CreateDirectory(dir);
             XElement options;
@@ -35,7 +35,6 @@ namespace AudioRecorder.Tests
             options.Element("Log").Element("SaveToLog").Value = saveToLog ? "true" : "false";
             options.Element("Log").Element("SaveToLogPath").Value = Path.Combine(dir, "Log") + "/";
             options.Save(TestEnv.OptionsFile);
-            return options;
         }
 
         [Fact]
