@@ -415,6 +415,7 @@ namespace AudioRecorder.Tests
             Assert.Equal(1, List.Items.Count);
             form.Close();
             Assert.InRange(Duration(file), 0.5, 3.0);
+            Assert.Contains("Text=\"Ready.\"", File.ReadAllText(Path.Combine(dir, "listViewPlus1_data.xml")));
         }
 
         [Fact]

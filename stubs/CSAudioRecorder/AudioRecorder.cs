@@ -380,9 +380,9 @@ namespace CSAudioRecorder
             string output = LocalPath(FileName);
             var last = new ProgressArgs(File.Exists(output) ? new FileInfo(output).Length : 0, RecordedSeconds());
             IsRecording = false;
-            _state = RecordingState.Ready;
             Raise(() => RecordProgress?.Invoke(this, last));
-            Raise(() => RecordDone?.Invoke(this, EventArgs.Empty));
+            // Ready on the UI thread with RecordDone, so a caller waiting for Ready sees RecordDone handled.
+            Raise(() => { _state = RecordingState.Ready; RecordDone?.Invoke(this, EventArgs.Empty); });
         }
 
         private void WriteWavHeader()
