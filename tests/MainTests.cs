@@ -359,10 +359,13 @@ namespace AudioRecorder.Tests
         {
             string explorer = Report("STUB_EXPLORER_LOG");
             Start();
+            // A saved device that is gone and an element missing from the file stop no other setting.
+            Options(x => { x.Element("General").Element("AudioSourceIndex").Value = "1"; x.Element("General").Element("Bits").Remove(); x.Element("View").Element("TitleText").Value = "Studio"; });
             var options = new frmOptions(7);
             options.Show();
             TestEnv.Pump(300);
             Assert.Equal(7, F<TabControl>("tabOptions", options).SelectedIndex);
+            Assert.Equal("Speakers Studio", F<ComboBox>("cboAudioSource", options).Text + " " + F<TextBox>("txtTitleText", options).Text);
             var mode = F<ComboBox>("cboRecorderMode", options);
             mode.Text = "WasapiCapture";
             Assert.Equal("Microphone", F<ComboBox>("cboAudioSource", options).Text);

@@ -90,6 +90,9 @@ namespace AudioRecorder.Tests
                 {
                     av.VisMode = GraphMode.ModeVoicePrint3D;
                     int start = TestEnv.Get<int>(av, "_xpos");
+                    // Ticks draw on the UI thread, so none draws while it is busy.
+                    System.Threading.Thread.Sleep(300);
+                    Assert.Equal(start, TestEnv.Get<int>(av, "_xpos"));
                     Assert.True(TestEnv.WaitUntil(() => TestEnv.Get<int>(av, "_xpos") > start + 6, 2000), "columns are drawn, pass " + i);
                     Assert.Same(TestEnv.Get<Bitmap>(av, "_bitmap"), av.picSpectrum.Image);
                     av.VisMode = GraphMode.ModeSpectrum;
@@ -237,6 +240,8 @@ namespace AudioRecorder.Tests
                 Assert.Equal(2, tallest);
             }
             Assert.Null(bars.CreateSpectrumLine(new Size(100, 50), Color.Red, Color.White, Color.Black, true));
+            var gradient = Activator.CreateInstance(typeof(LineSpectrum).Assembly.GetType("WinformsVisualization.Visualization.GradientCalculator"));
+            Assert.Equal(default(Color), gradient.GetType().GetMethod("GetColor").Invoke(gradient, new object[] { 0.5f }));
 
             using (var canvas = new Bitmap(10, 100))
             using (var g = Graphics.FromImage(canvas))

@@ -75,6 +75,10 @@ namespace AudioRecorder
         private ListViewItem lastSelectedItem = null;
 
         private ContextMenu _contextMenu;
+        /// <summary>
+        /// The last right-click menu of the list, released when the next one is built.
+        /// </summary>
+        private ContextMenuStrip _listMenu;
         private ItemProperties.frmProperties _frmProperties;
 
         private System.Windows.Forms.Timer timer;
@@ -339,7 +343,7 @@ namespace AudioRecorder
         }
         /// <summary>
         /// On first run (no Options.xml), creates the app folder and its Log folder and copies the
-        /// embedded default options. The catch returns without logging.
+        /// embedded default options. A failure is logged and shown in the status bar.
         /// </summary>
         private void CheckFixOptions()
         {
@@ -364,6 +368,7 @@ namespace AudioRecorder
             }
             catch (Exception ex)
             {
+                DisplayMessage(Core.Funs.AddExceptionToLog(ex));
                 return;
             }
         }
@@ -1549,8 +1554,9 @@ namespace AudioRecorder
             return menu;
         }
         /// <summary>
-        /// Right-click builds a fresh context menu each time. A click on empty space reselects the
-        /// last selected row, so commands that read SelectedIndices[0] still have a target.
+        /// Right-click builds a fresh context menu each time and releases the one before. A click on
+        /// empty space reselects the last selected row, so commands that read SelectedIndices[0]
+        /// still have a target.
         /// </summary>
         private void listViewPlus1_MouseUp(object sender, MouseEventArgs e)
         {
@@ -1563,6 +1569,7 @@ namespace AudioRecorder
                 }
                 if (e.Button == MouseButtons.Right)
                 {
+                    _listMenu?.Dispose();
                     ContextMenuStrip strip1 = new ContextMenuStrip()
                     {
                         Items =
@@ -1584,6 +1591,7 @@ namespace AudioRecorder
                     // PointToClient converts the cursor's screen position so the menu opens at the
                     // cursor.
                     strip1.Show(this, this.PointToClient(Control.MousePosition));
+                    _listMenu = strip1;
                 }
 
                 if (listViewPlus1.GetItemAt(e.X, e.Y) == null && lastSelectedItem != null)
@@ -1935,7 +1943,8 @@ namespace AudioRecorder
             btnPlayStop_Click(sender, e);
             try
             {
-                int selectedIndex = listViewPlus1.SelectedIndices[0];
+                // Clear needs no selection: with none, the first row stands in.
+                int selectedIndex = listViewPlus1.SelectedIndices.Count > 0 ? listViewPlus1.SelectedIndices[0] : 0;
                 string filename = listViewPlus1.Items[selectedIndex].SubItems[listViewPlus1.Columns.IndexOfKey("File")].Text;
 
                 XElement xmlDoc1 = XElement.Load(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Torsavan\" + Core.App.AppName + @"\Options.xml");

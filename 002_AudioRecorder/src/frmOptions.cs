@@ -273,69 +273,74 @@ namespace AudioRecorder
             {
                 System.Xml.Linq.XElement XML = System.Xml.Linq.XElement.Load(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Torsavan\\" + Core.App.AppName + "\\Options.xml");
 
-                cboRecorderMode.Text = XML.Element("General").Element("RecorderMode").Value;
-                cboAudioSource.SelectedIndex = int.Parse(XML.Element("General").Element("AudioSourceIndex").Value);
-                cboDecodeMode.Text = XML.Element("General").Element("DecodeMode").Value;
-                cboDestinationFormat.SelectedValue = XML.Element("General").Element("DestinationFormat").Value;
-                cboACMTags.Text = XML.Element("General").Element("ACMTag").Value;
-                cboACMFormats.Text = XML.Element("General").Element("ACMFormat").Value;
+                cboRecorderMode.Text = XML.Element("General").Element("RecorderMode")?.Value;
+                // An element missing from the file leaves its control empty or unchanged, and a saved
+                // device that is no longer in the list keeps the mode's default: the rest still loads.
+                if (int.TryParse(XML.Element("General").Element("AudioSourceIndex")?.Value, out int AudioSourceIndex) && AudioSourceIndex < cboAudioSource.Items.Count)
+                    cboAudioSource.SelectedIndex = AudioSourceIndex;
+                cboDecodeMode.Text = XML.Element("General").Element("DecodeMode")?.Value;
+                cboDestinationFormat.SelectedValue = XML.Element("General").Element("DestinationFormat")?.Value;
+                cboACMTags.Text = XML.Element("General").Element("ACMTag")?.Value;
+                cboACMFormats.Text = XML.Element("General").Element("ACMFormat")?.Value;
                 // Quality first: its preset is then replaced by the saved four values.
-                cboQuality.Text = XML.Element("General").Element("Quality").Value;
-                cboBitrate.Text = XML.Element("General").Element("Bitrate").Value;
-                cboSamplerate.Text = XML.Element("General").Element("Samplerate").Value;
-                cboChannels.Text = XML.Element("General").Element("Channels").Value;
-                cboBits.Text = XML.Element("General").Element("Bits").Value;
-                txtDestinationPath.Text = XML.Element("General").Element("DestinationPath").Value;
-                txtDestinationDirectoryPattern.Text = XML.Element("General").Element("DestinationDirectoryPattern").Value;
-                txtDestinationFilePattern.Text = XML.Element("General").Element("DestinationFilePattern").Value;
-                if (txtDestinationPath.Text.Substring(txtDestinationPath.Text.Length - 1, 1) != "\\")
+                cboQuality.Text = XML.Element("General").Element("Quality")?.Value;
+                cboBitrate.Text = XML.Element("General").Element("Bitrate")?.Value;
+                cboSamplerate.Text = XML.Element("General").Element("Samplerate")?.Value;
+                cboChannels.Text = XML.Element("General").Element("Channels")?.Value;
+                cboBits.Text = XML.Element("General").Element("Bits")?.Value;
+                txtDestinationPath.Text = XML.Element("General").Element("DestinationPath")?.Value;
+                txtDestinationDirectoryPattern.Text = XML.Element("General").Element("DestinationDirectoryPattern")?.Value;
+                txtDestinationFilePattern.Text = XML.Element("General").Element("DestinationFilePattern")?.Value;
+                if (txtDestinationPath.Text != "" && txtDestinationPath.Text.Substring(txtDestinationPath.Text.Length - 1, 1) != "\\")
                 {
                     txtDestinationPath.Text = txtDestinationPath.Text + "\\";
                 }
                 
-                txtTagTitle.Text = XML.Element("ID3Tags").Element("TagTitle").Value;
-                txtTagComment.Text = XML.Element("ID3Tags").Element("TagComment").Value;
-                txtTagTrackNum.Text = XML.Element("ID3Tags").Element("TagTrackNum").Value;
-                txtTagAlbum.Text = XML.Element("ID3Tags").Element("TagAlbum").Value;
-                txtTagArtist.Text = XML.Element("ID3Tags").Element("TagArtist").Value;
-                txtTagYear.Text = XML.Element("ID3Tags").Element("TagYear").Value;
-                txtTagCopyright.Text = XML.Element("ID3Tags").Element("TagCopyright").Value;
+                txtTagTitle.Text = XML.Element("ID3Tags").Element("TagTitle")?.Value;
+                txtTagComment.Text = XML.Element("ID3Tags").Element("TagComment")?.Value;
+                txtTagTrackNum.Text = XML.Element("ID3Tags").Element("TagTrackNum")?.Value;
+                txtTagAlbum.Text = XML.Element("ID3Tags").Element("TagAlbum")?.Value;
+                txtTagArtist.Text = XML.Element("ID3Tags").Element("TagArtist")?.Value;
+                txtTagYear.Text = XML.Element("ID3Tags").Element("TagYear")?.Value;
+                txtTagCopyright.Text = XML.Element("ID3Tags").Element("TagCopyright")?.Value;
                 
-                cboDefaultPlayer.SelectedIndex = int.Parse(XML.Element("Player").Element("DefaultPlayer").Value);
-                cboPlayerMode.Text = XML.Element("Player").Element("PlayerMode").Value;
-                cboPlayerDecodeMode.Text = XML.Element("Player").Element("PlayerDecodeMode").Value;
-                cboPlayerAudioDevice.SelectedIndex = int.Parse(XML.Element("Player").Element("PlayerAudioDeviceIndex").Value);
-                cboPlayerSamplerate.Text = XML.Element("Player").Element("PlayerSamplerate").Value;
-                cboPlayerBits.Text = XML.Element("Player").Element("PlayerBits").Value;
-                cboPlayerChannels.Text = XML.Element("Player").Element("PlayerChannels").Value;
-                cmdVisualizationBackColor.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("Player").Element("VisualizationBackColor").Value);
-                cmdVisualizationColorBase.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("Player").Element("VisualizationColorBase").Value);
-                cmdVisualizationColorMax.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("Player").Element("VisualizationColorMax").Value);
-                txtVisualizationBarSpacing.Text = XML.Element("Player").Element("VisualizationBarSpacing").Value;
-                txtVisualizationBarCount.Text = XML.Element("Player").Element("VisualizationBarCount").Value;
-                txtVisualizationInterval.Text = XML.Element("Player").Element("VisualizationInterval").Value;
+                if (int.TryParse(XML.Element("Player").Element("DefaultPlayer")?.Value, out int DefaultPlayer))
+                    cboDefaultPlayer.SelectedIndex = DefaultPlayer;
+                cboPlayerMode.Text = XML.Element("Player").Element("PlayerMode")?.Value;
+                cboPlayerDecodeMode.Text = XML.Element("Player").Element("PlayerDecodeMode")?.Value;
+                if (int.TryParse(XML.Element("Player").Element("PlayerAudioDeviceIndex")?.Value, out int PlayerAudioDeviceIndex) && PlayerAudioDeviceIndex < cboPlayerAudioDevice.Items.Count)
+                    cboPlayerAudioDevice.SelectedIndex = PlayerAudioDeviceIndex;
+                cboPlayerSamplerate.Text = XML.Element("Player").Element("PlayerSamplerate")?.Value;
+                cboPlayerBits.Text = XML.Element("Player").Element("PlayerBits")?.Value;
+                cboPlayerChannels.Text = XML.Element("Player").Element("PlayerChannels")?.Value;
+                cmdVisualizationBackColor.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("Player").Element("VisualizationBackColor")?.Value);
+                cmdVisualizationColorBase.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("Player").Element("VisualizationColorBase")?.Value);
+                cmdVisualizationColorMax.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("Player").Element("VisualizationColorMax")?.Value);
+                txtVisualizationBarSpacing.Text = XML.Element("Player").Element("VisualizationBarSpacing")?.Value;
+                txtVisualizationBarCount.Text = XML.Element("Player").Element("VisualizationBarCount")?.Value;
+                txtVisualizationInterval.Text = XML.Element("Player").Element("VisualizationInterval")?.Value;
                 
-                chkEventWhenStart.Checked = XML.Element("Events").Element("EventWhenStart").Value == "true" ? true : false;
-                txtEventWhenStartCommand.Text = XML.Element("Events").Element("EventWhenStartCommand").Value;
-                chkEventWhenFinished.Checked = XML.Element("Events").Element("EventWhenFinished").Value == "true" ? true : false;
-                txtEventWhenFinishedCommand.Text = XML.Element("Events").Element("EventWhenFinishedCommand").Value;
+                chkEventWhenStart.Checked = XML.Element("Events").Element("EventWhenStart")?.Value == "true" ? true : false;
+                txtEventWhenStartCommand.Text = XML.Element("Events").Element("EventWhenStartCommand")?.Value;
+                chkEventWhenFinished.Checked = XML.Element("Events").Element("EventWhenFinished")?.Value == "true" ? true : false;
+                txtEventWhenFinishedCommand.Text = XML.Element("Events").Element("EventWhenFinishedCommand")?.Value;
 
-                chkSaveToLog.Checked = XML.Element("Log").Element("SaveToLog").Value == "true" ? true : false;
-                txtSaveToLogPath.Text = XML.Element("Log").Element("SaveToLogPath").Value;
+                chkSaveToLog.Checked = XML.Element("Log").Element("SaveToLog")?.Value == "true" ? true : false;
+                txtSaveToLogPath.Text = XML.Element("Log").Element("SaveToLogPath")?.Value;
 
-                txtTitleText.Text = XML.Element("View").Element("TitleText").Value;
-                cmdTitleBackgroundColor.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("View").Element("TitleBackgroundColor").Value);
-                cmdTitleTextColor.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("View").Element("TitleTextColor").Value);
-                cmdProgramBackgroundColor.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("View").Element("ProgramBackgroundColor").Value);
+                txtTitleText.Text = XML.Element("View").Element("TitleText")?.Value;
+                cmdTitleBackgroundColor.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("View").Element("TitleBackgroundColor")?.Value);
+                cmdTitleTextColor.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("View").Element("TitleTextColor")?.Value);
+                cmdProgramBackgroundColor.BackColor = System.Drawing.ColorTranslator.FromHtml(XML.Element("View").Element("ProgramBackgroundColor")?.Value);
 
-                chkWarnWhenRemoveItems.Checked = XML.Element("Advanced").Element("WarnWhenRemoveItems").Value == "true" ? true : false;
-                chkWarnWhenClearItems.Checked = XML.Element("Advanced").Element("WarnWhenClearItems").Value == "true" ? true : false;
-                chkAddWavExtToAcm.Checked = XML.Element("Advanced").Element("AddWavExtToAcm").Value == "true"? true : false;
-                chkStartWhenNoise.Checked = XML.Element("Advanced").Element("StartWhenNoise").Value == "true" ? true : false;
-                txtStartWhenNoiseVal.Text = XML.Element("Advanced").Element("StartWhenNoiseVal").Value;
-                chkStopWhenSilence.Checked = XML.Element("Advanced").Element("StopWhenSilence").Value == "true" ? true : false;
-                txtStopWhenSilenceVal.Text = XML.Element("Advanced").Element("StopWhenSilenceVal").Value;
-                txtStopWhenSilenceSeconds.Text = XML.Element("Advanced").Element("StopWhenSilenceSeconds").Value;
+                chkWarnWhenRemoveItems.Checked = XML.Element("Advanced").Element("WarnWhenRemoveItems")?.Value == "true" ? true : false;
+                chkWarnWhenClearItems.Checked = XML.Element("Advanced").Element("WarnWhenClearItems")?.Value == "true" ? true : false;
+                chkAddWavExtToAcm.Checked = XML.Element("Advanced").Element("AddWavExtToAcm")?.Value == "true"? true : false;
+                chkStartWhenNoise.Checked = XML.Element("Advanced").Element("StartWhenNoise")?.Value == "true" ? true : false;
+                txtStartWhenNoiseVal.Text = XML.Element("Advanced").Element("StartWhenNoiseVal")?.Value;
+                chkStopWhenSilence.Checked = XML.Element("Advanced").Element("StopWhenSilence")?.Value == "true" ? true : false;
+                txtStopWhenSilenceVal.Text = XML.Element("Advanced").Element("StopWhenSilenceVal")?.Value;
+                txtStopWhenSilenceSeconds.Text = XML.Element("Advanced").Element("StopWhenSilenceSeconds")?.Value;
 
             }
             catch (Exception ex)

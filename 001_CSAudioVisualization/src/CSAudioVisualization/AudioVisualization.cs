@@ -292,8 +292,8 @@ namespace CSAudioVisualization
         {
             //enumerate the active render devices
             var soundInDevice = MMDeviceEnumerator.EnumerateDevices(DataFlow.Render, DeviceState.Active);
-            // With no device this only writes to the console. No error event is raised, and no
-            // capture or source is created.
+            // With no device this only writes to the console, and no capture or source is created.
+            // Start then raises the error event.
             if (soundInDevice == null || soundInDevice.Any() == false)
             {
                 Console.WriteLine("No devices found.");
@@ -510,8 +510,9 @@ namespace CSAudioVisualization
         }
 
         /// <summary>
-        /// Stop releases the timer, devices and source first. The catch swallows every exception so
-        /// the finalizer never throws; one failure skips the remaining lines of the block.
+        /// Stop releases the timer, devices and source first, so the fields it cleared are skipped
+        /// here. The catch swallows every exception so the finalizer never throws; one failure
+        /// skips the remaining lines of the block.
         /// </summary>
         ~AudioVisualization()
         {
@@ -520,10 +521,10 @@ namespace CSAudioVisualization
             //Destroy all references.
             try
             {
-                _soundIn.Dispose();
-                _soundOut.Dispose();
-                _source.Dispose();
-                _pitchShifter.Dispose();
+                _soundIn?.Dispose();
+                _soundOut?.Dispose();
+                _source?.Dispose();
+                _pitchShifter?.Dispose();
                 _bitmap.Dispose();
                 _soundIn = null;
                 _soundOut = null;
@@ -667,11 +668,10 @@ namespace CSAudioVisualization
                 {
                     capture_mode = CaptureMode.WasapiCapture;
                 }
-                var Enumerator = new MMDeviceEnumerator();
-                var devicedefaultaudio = Enumerator.GetDefaultAudioEndpoint(
+                using (var Enumerator = new MMDeviceEnumerator())
+                using (var devicedefaultaudio = Enumerator.GetDefaultAudioEndpoint(
                             (capture_mode == CaptureMode.WasapiCapture) ? DataFlow.Capture : DataFlow.Render,
-                            Role.Console);
-
+                            Role.Console))
                 using (var en = new MMDeviceEnumerator())
                 {
                     using (var devicesX = en.EnumAudioEndpoints((capture_mode == CaptureMode.WasapiCapture) ? DataFlow.Capture : DataFlow.Render, DeviceState.Active))
@@ -759,6 +759,13 @@ namespace CSAudioVisualization
             else
             {
                 StartWasapiLoopbackCapture();
+            }
+
+            // With no device for the mode no renderer was set up: report it and start no timer.
+            if (_source == null)
+            {
+                RaiseError(new Exception("No devices found."));
+                return;
             }
 
             // Created after the capture chain exists, so the first tick finds the spectrum

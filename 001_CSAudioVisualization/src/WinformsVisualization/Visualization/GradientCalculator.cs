@@ -30,7 +30,7 @@ namespace WinformsVisualization.Visualization
         /// </summary>
         public Color GetColor(float perc)
         {
-            if (_colors.Length > 1)
+            if (Colors.Length > 1)
             {
                 int f = Convert.ToInt32((_colors.Length - 1) * perc - 0.5f);
                 var p = perc % (1.0f / (_colors.Length - 1)) * (_colors.Length - 1);
