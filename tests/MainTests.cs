@@ -359,8 +359,11 @@ namespace AudioRecorder.Tests
         {
             string explorer = Report("STUB_EXPLORER_LOG");
             Start();
-            // A saved device that is gone and an element missing from the file stop no other setting.
-            Options(x => { x.Element("General").Element("AudioSourceIndex").Value = "1"; x.Element("General").Element("Bits").Remove(); x.Element("View").Element("TitleText").Value = "Studio"; });
+            // A saved device that is gone and an element missing from the file stop no other setting,
+            // in the main window or in Options.
+            Options(x => { x.Element("General").Element("AudioSourceIndex").Value = "1"; x.Element("General").Element("Bits").Remove(); x.Element("View").Element("TitleText").Value = "Studio"; x.Element("Advanced").Element("StopWhenSilenceSeconds").Value = "9"; });
+            TestEnv.Call(form, "LoadDefaultOptions");
+            Assert.Equal("9", F<TextBox>("txtStopWhenSilenceSeconds").Text);
             var options = new frmOptions(7);
             options.Show();
             TestEnv.Pump(300);

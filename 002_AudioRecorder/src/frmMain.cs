@@ -256,8 +256,10 @@ namespace AudioRecorder
             }
         }
         /// <summary>
-        /// Pushes saved General and Advanced settings into the controls. A failure aborts the rest,
-        /// and earlier controls keep the values already set.
+        /// Pushes saved General and Advanced settings into the controls. An element missing from
+        /// the file empties its control or leaves it unchanged, and a saved device that is gone
+        /// keeps the default; any other failure aborts the rest, and earlier controls keep the
+        /// values already set.
         /// </summary>
         private void LoadDefaultOptions()
         {
@@ -267,28 +269,30 @@ namespace AudioRecorder
                 // The mode is set before the source index because a mode change rebinds
                 // cboAudioSource and selects that mode's default device. That would replace an
                 // index set earlier.
-                cboRecorderMode.Text = xmlDoc1.Element("General").Element("RecorderMode").Value;
-                cboAudioSource.SelectedIndex = int.Parse(xmlDoc1.Element("General").Element("AudioSourceIndex").Value);
+                cboRecorderMode.Text = xmlDoc1.Element("General").Element("RecorderMode")?.Value;
+                // A saved device that is no longer in the list keeps the mode's default.
+                if (int.TryParse(xmlDoc1.Element("General").Element("AudioSourceIndex")?.Value, out int AudioSourceIndex) && AudioSourceIndex < cboAudioSource.Items.Count)
+                    cboAudioSource.SelectedIndex = AudioSourceIndex;
 
-                cboDestinationFormat.SelectedValue = xmlDoc1.Element("General").Element("DestinationFormat").Value;
-                cboACMTags.Text = xmlDoc1.Element("General").Element("ACMTag").Value;
-                cboACMFormats.Text = xmlDoc1.Element("General").Element("ACMFormat").Value;
+                cboDestinationFormat.SelectedValue = xmlDoc1.Element("General").Element("DestinationFormat")?.Value;
+                cboACMTags.Text = xmlDoc1.Element("General").Element("ACMTag")?.Value;
+                cboACMFormats.Text = xmlDoc1.Element("General").Element("ACMFormat")?.Value;
 
                 // Quality is applied first. If it changes the selection,
                 // cboQuality_SelectedIndexChanged fills in its preset, and the saved bitrate,
                 // samplerate, channels and bits loaded next replace it.
-                cboQuality.Text = xmlDoc1.Element("General").Element("Quality").Value;
-                cboBitrate.Text = xmlDoc1.Element("General").Element("Bitrate").Value;
-                cboSamplerate.Text = xmlDoc1.Element("General").Element("Samplerate").Value;
-                cboChannels.Text = xmlDoc1.Element("General").Element("Channels").Value;
-                cboBits.Text = xmlDoc1.Element("General").Element("Bits").Value;
+                cboQuality.Text = xmlDoc1.Element("General").Element("Quality")?.Value;
+                cboBitrate.Text = xmlDoc1.Element("General").Element("Bitrate")?.Value;
+                cboSamplerate.Text = xmlDoc1.Element("General").Element("Samplerate")?.Value;
+                cboChannels.Text = xmlDoc1.Element("General").Element("Channels")?.Value;
+                cboBits.Text = xmlDoc1.Element("General").Element("Bits")?.Value;
 
                 // Only the exact string "true" checks the box; "True" or "1" leave it unchecked.
-                chkStartWhenNoise.Checked = (xmlDoc1.Element("Advanced").Element("StartWhenNoise").Value == "true" ? true : false);
-                txtStartWhenNoiseVal.Text = (xmlDoc1.Element("Advanced").Element("StartWhenNoiseVal").Value);
-                chkStopWhenSilence.Checked = (xmlDoc1.Element("Advanced").Element("StopWhenSilence").Value == "true" ? true : false);
-                txtStopWhenSilenceVal.Text = (xmlDoc1.Element("Advanced").Element("StopWhenSilenceVal").Value);
-                txtStopWhenSilenceSeconds.Text = (xmlDoc1.Element("Advanced").Element("StopWhenSilenceSeconds").Value);
+                chkStartWhenNoise.Checked = (xmlDoc1.Element("Advanced").Element("StartWhenNoise")?.Value == "true" ? true : false);
+                txtStartWhenNoiseVal.Text = (xmlDoc1.Element("Advanced").Element("StartWhenNoiseVal")?.Value);
+                chkStopWhenSilence.Checked = (xmlDoc1.Element("Advanced").Element("StopWhenSilence")?.Value == "true" ? true : false);
+                txtStopWhenSilenceVal.Text = (xmlDoc1.Element("Advanced").Element("StopWhenSilenceVal")?.Value);
+                txtStopWhenSilenceSeconds.Text = (xmlDoc1.Element("Advanced").Element("StopWhenSilenceSeconds")?.Value);
 
                 // Brings the threshold fields in line with the loaded checkboxes, since setting
                 // Checked to its current value raises no CheckedChanged.
