@@ -909,9 +909,8 @@ namespace AudioRecorder
 
                 audioRecorder1.FileName = (FileName);
                 // Handlers are added just before every start, after the patterns that can throw,
-                // and removed in RecordStopped. Subscriptions stay balanced only while each
-                // recording reaches RecordStopped; without the removals, each handler would fire
-                // once per earlier recording.
+                // and removed in RecordStopped, or below when Start fails. Without the removals,
+                // each handler would fire once per earlier recording.
                 audioRecorder1.RecordDone += new EventHandler(RecordDoneX);
                 audioRecorder1.RecordStart += new EventHandler(RecordStartX);
                 audioRecorder1.RecordProgress += new CSAudioRecorder.OnRecordProgressEventHandler(RecordProgressX);
@@ -995,6 +994,13 @@ namespace AudioRecorder
             }
             catch (Exception ex)
             {
+                // A start that failed leaves nothing to reach RecordStopped, so its handlers go here.
+                if (audioRecorder1.RecordingState == CSAudioRecorder.RecordingState.Ready)
+                {
+                    audioRecorder1.RecordDone -= new EventHandler(RecordDoneX);
+                    audioRecorder1.RecordStart -= new EventHandler(RecordStartX);
+                    audioRecorder1.RecordProgress -= new CSAudioRecorder.OnRecordProgressEventHandler(RecordProgressX);
+                }
                 DisplayMessage(Core.Funs.AddExceptionToLog(ex));
                 return;
             }
