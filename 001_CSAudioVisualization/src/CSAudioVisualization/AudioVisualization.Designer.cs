@@ -45,7 +45,7 @@ namespace CSAudioVisualization
             this.Controls.Add(this.pictureBoxGraph);
             this.Name = "AudioVisualization";
             this.Size = new System.Drawing.Size(800, 450);
-            this.Load += new System.EventHandler(this.cAudioVisualization_Load);
+            this.Load += new System.EventHandler(this.AudioVisualization_Load);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.AudioVisualization_Paint);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxGraph)).EndInit();
             this.ResumeLayout(false);

@@ -291,10 +291,10 @@ namespace CSAudioVisualization
         private void StartWasapiLoopbackCapture()
         {
             //enumerate the active render devices
-            var soundInDevice = MMDeviceEnumerator.EnumerateDevices(DataFlow.Render, DeviceState.Active);
+            var soundInDevices = MMDeviceEnumerator.EnumerateDevices(DataFlow.Render, DeviceState.Active);
             // With no device this only writes to the console, and no capture or source is created.
             // Start then raises the error event.
-            if (soundInDevice == null || soundInDevice.Any() == false)
+            if (soundInDevices == null || soundInDevices.Any() == false)
             {
                 Console.WriteLine("No devices found.");
                 return;
@@ -302,7 +302,7 @@ namespace CSAudioVisualization
 
             // Indexes the active render devices in enumeration order, the same list
             // GetDevices(WasapiLoopbackCapture) shows.
-            var device = soundInDevice[DeviceIndex];
+            var device = soundInDevices[DeviceIndex];
 
             // The device must be set before Initialize, which opens the endpoint.
             _soundIn = new WasapiLoopbackCapture();
@@ -348,14 +348,14 @@ namespace CSAudioVisualization
         private void StartWasapiCapture()
         {
             //enumerate the active capture devices
-            var soundInDevice = MMDeviceEnumerator.EnumerateDevices(DataFlow.Capture, DeviceState.Active);
-            if (soundInDevice == null || soundInDevice.Any() == false)
+            var soundInDevices = MMDeviceEnumerator.EnumerateDevices(DataFlow.Capture, DeviceState.Active);
+            if (soundInDevices == null || soundInDevices.Any() == false)
             {
                 Console.WriteLine("No devices found.");
                 return;
             }
 
-            var device = soundInDevice[DeviceIndex];
+            var device = soundInDevices[DeviceIndex];
 
             _soundIn = new WasapiCapture();
             _soundIn.Device = device;
@@ -404,10 +404,8 @@ namespace CSAudioVisualization
                 return;
             }
 
-            int i = DeviceIndex;
-
             // ElementAt throws when DeviceIndex is not below the device count.
-            var soundInDevice = soundInDevices.ElementAt(i);
+            var soundInDevice = soundInDevices.ElementAt(DeviceIndex);
 
             _soundLineIn = new WaveIn();
             _soundLineIn.Device = soundInDevice;
@@ -489,7 +487,7 @@ namespace CSAudioVisualization
             }
         }
 
-        private void cAudioVisualization_Load(object sender, EventArgs e)
+        private void AudioVisualization_Load(object sender, EventArgs e)
         {
             // Fill docking overrides the designer's fixed location and size of the graph box.
             pictureBoxGraph.Dock = DockStyle.Fill;
@@ -612,19 +610,19 @@ namespace CSAudioVisualization
                         }
                         // Loopback lists render endpoints, because it captures their output.
                         // WasapiCapture lists capture endpoints.
-                        var soundInDevice = MMDeviceEnumerator.EnumerateDevices(
+                        var soundInDevices = MMDeviceEnumerator.EnumerateDevices(
                             (capture_mode == CaptureMode.WasapiCapture) ? DataFlow.Capture : DataFlow.Render, 
                             DeviceState.Active);
 
-                        if (soundInDevice == null || soundInDevice.Any() == false)
+                        if (soundInDevices == null || soundInDevices.Any() == false)
                         {
                             Console.WriteLine("No devices found.");
                             return result;
                         }
                         Console.WriteLine("Select device:");
-                        for (int i = 0; i < soundInDevice.Count; i++)
+                        for (int i = 0; i < soundInDevices.Count; i++)
                         {
-                            result.Add(soundInDevice[i].FriendlyName);
+                            result.Add(soundInDevices[i].FriendlyName);
                         }
                         return result;
                 }
@@ -646,8 +644,7 @@ namespace CSAudioVisualization
             try
             {
                 //=== UI display ====
-                var devices = new ObservableCollection<string>();
-               
+
                 //List audio
                 switch (mode)
                 {
@@ -668,20 +665,20 @@ namespace CSAudioVisualization
                 {
                     capture_mode = CaptureMode.WasapiCapture;
                 }
-                using (var Enumerator = new MMDeviceEnumerator())
-                using (var devicedefaultaudio = Enumerator.GetDefaultAudioEndpoint(
+                using (var enumerator = new MMDeviceEnumerator())
+                using (var defaultDevice = enumerator.GetDefaultAudioEndpoint(
                             (capture_mode == CaptureMode.WasapiCapture) ? DataFlow.Capture : DataFlow.Render,
                             Role.Console))
                 using (var en = new MMDeviceEnumerator())
                 {
-                    using (var devicesX = en.EnumAudioEndpoints((capture_mode == CaptureMode.WasapiCapture) ? DataFlow.Capture : DataFlow.Render, DeviceState.Active))
+                    using (var devices = en.EnumAudioEndpoints((capture_mode == CaptureMode.WasapiCapture) ? DataFlow.Capture : DataFlow.Render, DeviceState.Active))
                     {
                         var index = 0;
-                        foreach (var dev in devicesX)
+                        foreach (var dev in devices)
                         {
                             // Compared by DeviceID because the default endpoint and the enumerated
                             // endpoints are separate objects.
-                            if(devicedefaultaudio.DeviceID == dev.DeviceID)
+                            if(defaultDevice.DeviceID == dev.DeviceID)
                             {
                                 return index;
                             }                          
