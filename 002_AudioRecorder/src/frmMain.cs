@@ -117,8 +117,7 @@ namespace AudioRecorder
                 string VisualizationInterval = xmlDoc1.Element("Player").Element("VisualizationInterval").Value;
 
                 Version version = Assembly.GetExecutingAssembly().GetName().Version;
-                string AppName = Core.App.AppName;
-                Text = AppName + " " + version.Major.ToString() + "." + version.Minor.ToString();
+                Text = Core.App.AppName + " " + version.Major.ToString() + "." + version.Minor.ToString();
 
                 lblTitle.Text = TitleText;
 
@@ -429,25 +428,25 @@ namespace AudioRecorder
                 this.audioPlayer1.AudioDevice = 0;
                 this.audioPlayer1.DriveIndex = -1;
                 this.audioPlayer1.FileName = null;
-                this.audioPlayer1.MessageArgs = ((CSAudioPlayer.MessageArgs)(null));
+                this.audioPlayer1.MessageArgs = null;
                 this.audioPlayer1.Position = TimeSpan.Parse("00:00:00");
-                this.audioPlayer1.ProgressArgs = ((CSAudioPlayer.ProgressArgs)(null));
-                this.audioPlayer1.RatingStars = ((float)(0f));
+                this.audioPlayer1.ProgressArgs = null;
+                this.audioPlayer1.RatingStars = 0f;
                 this.audioPlayer1.RatingUser = "Windows Media Player 9 Series";
                 this.audioPlayer1.SamplerateVal = 0;
                 this.audioPlayer1.TagAlbum = null;
                 // resources belongs to frmOptions, so these tag-list keys are looked up in that
                 // form's resources, not frmMain's.
-                this.audioPlayer1.TagArtists = ((System.Collections.Generic.List<string>)(resources.GetObject("audioPlayer1.TagArtists")));
+                this.audioPlayer1.TagArtists = (List<string>)resources.GetObject("audioPlayer1.TagArtists");
                 this.audioPlayer1.TagComment = null;
-                this.audioPlayer1.TagComposers = ((System.Collections.Generic.List<string>)(resources.GetObject("audioPlayer1.TagComposers")));
+                this.audioPlayer1.TagComposers = (List<string>)resources.GetObject("audioPlayer1.TagComposers");
                 this.audioPlayer1.TagCopyright = null;
-                this.audioPlayer1.TagGenres = ((System.Collections.Generic.List<string>)(resources.GetObject("audioPlayer1.TagGenres")));
+                this.audioPlayer1.TagGenres = (List<string>)resources.GetObject("audioPlayer1.TagGenres");
                 this.audioPlayer1.TagLyrics = null;
-                this.audioPlayer1.TagPerformers = ((System.Collections.Generic.List<string>)(resources.GetObject("audioPlayer1.TagPerformers")));
-                this.audioPlayer1.TagRating = ((short)(0));
+                this.audioPlayer1.TagPerformers = (List<string>)resources.GetObject("audioPlayer1.TagPerformers");
+                this.audioPlayer1.TagRating = 0;
                 this.audioPlayer1.TagTitle = null;
-                this.audioPlayer1.TagTrack = ((uint)(0u));
+                this.audioPlayer1.TagTrack = 0u;
                 this.audioPlayer1.TagYear = null;
                 this.audioPlayer1.TrackIndex = -1;
                 this.audioPlayer1.UserKey = "YOUR_AUDIO_PLAYER_USER_KEY";
@@ -463,27 +462,27 @@ namespace AudioRecorder
                 this.audioRecorder1.FileName = null;
                 this.audioRecorder1.IsRecording = false;
                 this.audioRecorder1.Latency = 100;
-                this.audioRecorder1.MessageArgs = ((CSAudioRecorder.MessageArgs)(null));
-                this.audioRecorder1.ProgressArgs = ((CSAudioRecorder.ProgressArgs)(null));
-                this.audioRecorder1.RatingStars = ((float)(0f));
+                this.audioRecorder1.MessageArgs = null;
+                this.audioRecorder1.ProgressArgs = null;
+                this.audioRecorder1.RatingStars = 0f;
                 this.audioRecorder1.RatingUser = "Windows Media Player 9 Series";
                 this.audioRecorder1.SamplerateVal = 0;
                 this.audioRecorder1.StartOnNoise = false;
-                this.audioRecorder1.StartOnNoiseVal = ((float)(1f));
+                this.audioRecorder1.StartOnNoiseVal = 1f;
                 this.audioRecorder1.StopOnSilence = false;
                 this.audioRecorder1.StopOnSilenceSeconds = 1;
-                this.audioRecorder1.StopOnSilenceVal = ((float)(1f));
+                this.audioRecorder1.StopOnSilenceVal = 1f;
                 this.audioRecorder1.TagAlbum = null;
-                this.audioRecorder1.TagArtists = ((System.Collections.Generic.List<string>)(resources.GetObject("audioRecorder1.TagArtists")));
+                this.audioRecorder1.TagArtists = (List<string>)resources.GetObject("audioRecorder1.TagArtists");
                 this.audioRecorder1.TagComment = null;
-                this.audioRecorder1.TagComposers = ((System.Collections.Generic.List<string>)(resources.GetObject("audioRecorder1.TagComposers")));
+                this.audioRecorder1.TagComposers = (List<string>)resources.GetObject("audioRecorder1.TagComposers");
                 this.audioRecorder1.TagCopyright = null;
-                this.audioRecorder1.TagGenres = ((System.Collections.Generic.List<string>)(resources.GetObject("audioRecorder1.TagGenres")));
+                this.audioRecorder1.TagGenres = (List<string>)resources.GetObject("audioRecorder1.TagGenres");
                 this.audioRecorder1.TagLyrics = null;
-                this.audioRecorder1.TagPerformers = ((System.Collections.Generic.List<string>)(resources.GetObject("audioRecorder1.TagPerformers")));
-                this.audioRecorder1.TagRating = ((short)(0));
+                this.audioRecorder1.TagPerformers = (List<string>)resources.GetObject("audioRecorder1.TagPerformers");
+                this.audioRecorder1.TagRating = 0;
                 this.audioRecorder1.TagTitle = null;
-                this.audioRecorder1.TagTrack = ((uint)(0u));
+                this.audioRecorder1.TagTrack = 0u;
                 this.audioRecorder1.TagYear = null;
                 this.audioRecorder1.UserKey = "YOUR_AUDIO_RECORDER_USER_KEY";
                 this.audioRecorder1.UserName = "user@user";
@@ -724,7 +723,7 @@ namespace AudioRecorder
             btnPlayStop.Enabled = enable;
         }
 
-        private void RecordDoneX(object sender, EventArgs e)
+        private void audioRecorder1_RecordDone(object sender, EventArgs e)
         {
             try
             {
@@ -747,13 +746,13 @@ namespace AudioRecorder
                 return;
             }
         }
-        private void RecordStartX(object sender, EventArgs e)
+        private void audioRecorder1_RecordStart(object sender, EventArgs e)
         {
             try
             {
                 tmrStatus.Enabled = true;
-                // Record and play buttons stay disabled from the start event until RecordDoneX;
-                // pause and stop stay usable.
+                // Record and play buttons stay disabled from the start event until
+                // audioRecorder1_RecordDone; pause and stop stay usable.
                 EnableDisableControls(false);
                 GetListDetails();
                 DoStartEvents();
@@ -768,7 +767,7 @@ namespace AudioRecorder
         /// Updates the row of the file being recorded. If that row is gone, the lookup yields null
         /// and the catch reports the exception.
         /// </summary>
-        private void RecordProgressX(object sender, CSAudioRecorder.ProgressArgs e)
+        private void audioRecorder1_RecordProgress(object sender, CSAudioRecorder.ProgressArgs e)
         {
             try
             {
@@ -865,11 +864,10 @@ namespace AudioRecorder
 
 
                 Core.PatternMaker pm = new Core.PatternMaker();
-                string fmt = DestinationFormat.ToString().ToLower();
                 char[] charsToTrim = { '\\' };
                 // format is assigned before the first replacer call. The same PatternMaker then
                 // expands the file pattern and every tag pattern below.
-                pm.format = (DestinationFormat.ToString().ToLower());
+                pm.format = DestinationFormat.ToLower();
                 string fileName = pm.replacer(DestinationFilePattern);
                 // ".wav" is appended only for ACM output with AddWavExtToAcm on, after pattern
                 // expansion. RecordStopped then skips ID3 tagging for that file because its
@@ -911,15 +909,15 @@ namespace AudioRecorder
                 // Handlers are added just before every start, after the patterns that can throw,
                 // and removed in RecordStopped, or below when Start fails. Without the removals,
                 // each handler would fire once per earlier recording.
-                audioRecorder1.RecordDone += new EventHandler(RecordDoneX);
-                audioRecorder1.RecordStart += new EventHandler(RecordStartX);
-                audioRecorder1.RecordProgress += new CSAudioRecorder.OnRecordProgressEventHandler(RecordProgressX);
+                audioRecorder1.RecordDone += new EventHandler(audioRecorder1_RecordDone);
+                audioRecorder1.RecordStart += new EventHandler(audioRecorder1_RecordStart);
+                audioRecorder1.RecordProgress += new CSAudioRecorder.OnRecordProgressEventHandler(audioRecorder1_RecordProgress);
                 audioRecorder1.Start();
 
                 listViewPlus1.ShowItemToolTips = true;
                 // If the recorder has not created the file yet, File.GetCreationTime returns a
-                // fixed placeholder time instead of throwing. RecordProgressX reads it again on
-                // each progress event.
+                // fixed placeholder time instead of throwing. audioRecorder1_RecordProgress reads it
+                // again on each progress event.
                 DateTime CreationDate = File.GetCreationTime(FileName);
 
                 // One empty subitem per column, so every column index below is valid.
@@ -997,9 +995,9 @@ namespace AudioRecorder
                 // A start that failed leaves nothing to reach RecordStopped, so its handlers go here.
                 if (audioRecorder1.RecordingState == CSAudioRecorder.RecordingState.Ready)
                 {
-                    audioRecorder1.RecordDone -= new EventHandler(RecordDoneX);
-                    audioRecorder1.RecordStart -= new EventHandler(RecordStartX);
-                    audioRecorder1.RecordProgress -= new CSAudioRecorder.OnRecordProgressEventHandler(RecordProgressX);
+                    audioRecorder1.RecordDone -= new EventHandler(audioRecorder1_RecordDone);
+                    audioRecorder1.RecordStart -= new EventHandler(audioRecorder1_RecordStart);
+                    audioRecorder1.RecordProgress -= new CSAudioRecorder.OnRecordProgressEventHandler(audioRecorder1_RecordProgress);
                 }
                 DisplayMessage(Core.Funs.AddExceptionToLog(ex));
                 return;
@@ -1071,10 +1069,9 @@ namespace AudioRecorder
                     DisplayMessage(Core.Funs.AddExceptionToLog(ex));
                 }
 
-                audioRecorder1.RecordDone -= new EventHandler(RecordDoneX);
-                audioRecorder1.RecordStart -= new EventHandler(RecordStartX);
-                audioRecorder1.RecordProgress -= new CSAudioRecorder.OnRecordProgressEventHandler(RecordProgressX);
-                string item_filename = (listViewPlus1.Items[_selecteditem].SubItems[listViewPlus1.Columns.IndexOfKey("File")].Text);
+                audioRecorder1.RecordDone -= new EventHandler(audioRecorder1_RecordDone);
+                audioRecorder1.RecordStart -= new EventHandler(audioRecorder1_RecordStart);
+                audioRecorder1.RecordProgress -= new CSAudioRecorder.OnRecordProgressEventHandler(audioRecorder1_RecordProgress);
 
                 // Sorting can move the row, so it is looked up again by key rather than through a
                 // stored index.
@@ -1248,14 +1245,6 @@ namespace AudioRecorder
                 // Position is polled every 100 ms while playing.
                 tmrPlayerPosition.Interval = 100;
                 tmrPlayerPosition.Enabled = true;
-
-                List<int> indLst = listViewPlus1.SelectedIndices.Cast<int>().ToList();
-
-                if (indLst.Count < 1)
-                {
-                    return;
-                }
-                bool file_exist = File.Exists(listViewPlus1.Items[indLst[0]].SubItems[listViewPlus1.Columns.IndexOfKey("File")].Text);
             }
             catch (Exception ex)
             {
@@ -1303,7 +1292,7 @@ namespace AudioRecorder
         private void ViewMenuClicked(object sender, EventArgs e)
         {
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
-            listViewPlus1.MenuClicked((string)item.Text, item.Checked);
+            listViewPlus1.MenuClicked(item.Text, item.Checked);
         }
         #endregion
 
@@ -1366,8 +1355,8 @@ namespace AudioRecorder
                     TotalTimeInSeconds += float.Parse(_selItem.SubItems[listViewPlus1._columns["Length"]].Tag.ToString());
                 }
                 files.TotalTime = TimeSpan.FromSeconds(TotalTimeInSeconds);
-                Tools.frmAudioJoiner autojoiner = new Tools.frmAudioJoiner(files, listViewPlus1);
-                autojoiner.ShowDialog(this);
+                Tools.frmAudioJoiner audiojoiner = new Tools.frmAudioJoiner(files, listViewPlus1);
+                audiojoiner.ShowDialog(this);
                 GetListDetails();
             }
             catch (Exception ex) { DisplayMessage(Core.Funs.AddExceptionToLog(ex)); return; }
@@ -1853,9 +1842,8 @@ namespace AudioRecorder
                     return;
                 }
 
-                string fn = Path.GetFileName(filename);
                 SaveFileDialog frm = new SaveFileDialog();
-                frm.FileName = fn;
+                frm.FileName = Path.GetFileName(filename);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     FileCopyForm.frmFileCopy frmFileCopy = new FileCopyForm.frmFileCopy();
@@ -2247,8 +2235,7 @@ namespace AudioRecorder
             try
             {
                 CSAudioPlayer.Mode mod = (CSAudioPlayer.Mode)(Enum.Parse(typeof(CSAudioPlayer.Mode), (PlayerMode)));
-                int DefaultIndex = audioPlayer1.GetDeviceDefaultIndex(mod);
-                return DefaultIndex;
+                return audioPlayer1.GetDeviceDefaultIndex(mod);
             }
             catch (Exception ex)
             {
