@@ -784,7 +784,7 @@ namespace AudioRecorder
             this.txtVisualizationInterval.Size = new System.Drawing.Size(193, 20);
             this.txtVisualizationInterval.TabIndex = 84;
             this.txtVisualizationInterval.Text = "40";
-            this.txtVisualizationInterval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtVisualizationInterval_KeyPress_1);
+            this.txtVisualizationInterval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtVisualizationInterval_KeyPress);
             // 
             // lblVisualizationInterval
             // 
@@ -802,7 +802,7 @@ namespace AudioRecorder
             this.txtVisualizationBarCount.Size = new System.Drawing.Size(193, 20);
             this.txtVisualizationBarCount.TabIndex = 82;
             this.txtVisualizationBarCount.Text = "50";
-            this.txtVisualizationBarCount.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtVisualizationBarCount_KeyPress_1);
+            this.txtVisualizationBarCount.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtVisualizationBarCount_KeyPress);
             // 
             // lblVisualizationBarCount
             // 
@@ -820,7 +820,7 @@ namespace AudioRecorder
             this.txtVisualizationBarSpacing.Size = new System.Drawing.Size(193, 20);
             this.txtVisualizationBarSpacing.TabIndex = 80;
             this.txtVisualizationBarSpacing.Text = "2";
-            this.txtVisualizationBarSpacing.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtVisualizationBarSpacing_KeyPress_1);
+            this.txtVisualizationBarSpacing.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtVisualizationBarSpacing_KeyPress);
             // 
             // lblVisualizationBarSpacing
             // 

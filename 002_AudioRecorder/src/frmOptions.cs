@@ -30,8 +30,6 @@ namespace AudioRecorder
             try
             {
 
-                var resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOptions));
-                
                 audioPlayer1.UserKey = "<AUDIO_PLAYER_USER_KEY>";
                 audioPlayer1.UserName = "user@user";
                 audioRecorder1.UserKey = "<AUDIO_RECORDER_USER_KEY>";
@@ -609,17 +607,17 @@ namespace AudioRecorder
 
         private void txtVisualizationBarSpacing_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void txtVisualizationBarCount_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void txtVisualizationInterval_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !Char.IsDigit(e.KeyChar);
+            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
         private void cboPlayerMode_SelectedIndexChanged(object sender, EventArgs e)
@@ -873,21 +871,6 @@ namespace AudioRecorder
         private void chkStopWhenSilence_CheckedChanged(object sender, EventArgs e)
         {
             EnableDisableStartStopOn();
-        }
-
-        private void txtVisualizationBarSpacing_KeyPress_1(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
-        }
-
-        private void txtVisualizationBarCount_KeyPress_1(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
-        }
-
-        private void txtVisualizationInterval_KeyPress_1(object sender, KeyPressEventArgs e)
-        {
-            e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
 
     }
