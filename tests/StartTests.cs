@@ -10,7 +10,7 @@ using Xunit;
 namespace AudioRecorder.Tests
 {
     /// <summary>
-    /// P1 (start and first run) and the rules it rests on: patterns, sizes and the log.
+    /// Start and first run, and the rules they rest on: patterns, sizes and the log.
     /// </summary>
     public class StartTests
     {

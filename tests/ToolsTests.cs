@@ -9,7 +9,7 @@ using Xunit;
 namespace AudioRecorder.Tests
 {
     /// <summary>
-    /// P5 (Tools): each dialog opened through frmMain's own handler on a shown main window, driven
+    /// The Tools menu: each dialog opened through frmMain's own handler on a shown main window, driven
     /// from a timer while it is modal; then the time and source errors they show and log.
     /// </summary>
     public class ToolsTests

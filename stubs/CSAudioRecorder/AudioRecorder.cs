@@ -1,4 +1,4 @@
-// Small working replacement for the recorder component that part 002 (frmMain, frmOptions) uses,
+// Small working replacement for the recorder component that the program (frmMain, frmOptions) uses,
 // with only the members it calls. It records from the device stand-in of stubs/CSCore into a
 // temporary WAV file, hands encoding to Debian's ffmpeg at Stop and tags to TagLibSharp.
 // APE: no served package writes Monkey's Audio, so Format.APE writes a FLAC stream (lossless)
@@ -145,7 +145,7 @@ namespace CSAudioRecorder
         public bool DeleteEmptyRecordedFile { get; set; } = true;
         public RecordingState RecordingState => _state;
 
-        // Values that part 002 sets and the replacement only holds.
+        // Values that the program sets and the replacement only holds.
         public string AudioSource { get; set; }
         public int BitrateVal { get; set; }
         public int SamplerateVal { get; set; }
@@ -497,7 +497,7 @@ namespace CSAudioRecorder
                 return stream.Read(head, 0, 4) == 4 && Encoding.ASCII.GetString(head) == "fLaC";
         }
 
-        /// <summary>Part 002 builds paths with backslashes; ffmpeg and files here need the local separator.</summary>
+        /// <summary>The program builds paths with backslashes; ffmpeg and files here need the local separator.</summary>
         private static string LocalPath(string path) => Path.DirectorySeparatorChar == '/' ? path.Replace('\\', '/') : path;
 
         private void Raise(Action action)

@@ -11,10 +11,10 @@ using Xunit;
 namespace AudioRecorder.Tests
 {
     /// <summary>
-    /// Part 001, the AudioVisualization control: jobs L1-L7 on the stand-in devices (render/Speakers
-    /// plays 880 Hz, capture/Microphone 440 Hz, each for the first 1.5 s of 3 s), then the FFT rules.
+    /// The AudioVisualization control's jobs on the stand-in devices (render/Speakers plays 880 Hz,
+    /// capture/Microphone 440 Hz, each for the first 1.5 s of 3 s), then the FFT rules.
     /// </summary>
-    public class Part001Tests
+    public class VisualizationTests
     {
         private static Form Show(out AudioVisualization av)
         {
@@ -60,7 +60,7 @@ namespace AudioRecorder.Tests
         }
 
         [Fact]
-        public void L1_StartDrawsTheBarsOfEachModesDeviceAndStopStops()
+        public void StartDrawsTheBarsOfEachModesDeviceAndStopStops()
         {
             using (var form = Show(out var av))
                 foreach (Mode mode in Enum.GetValues(typeof(Mode)))
@@ -81,7 +81,7 @@ namespace AudioRecorder.Tests
         }
 
         [Fact]
-        public void L2_VoicePrintDrawsAndIsSwitchableWhileRunning()
+        public void VoicePrintDrawsAndIsSwitchableWhileRunning()
         {
             using (var form = Show(out var av))
             {
@@ -105,7 +105,7 @@ namespace AudioRecorder.Tests
         }
 
         [Fact]
-        public void L2_VoicePrintIsStretchedToTheControl()
+        public void VoicePrintIsStretchedToTheControl()
         {
             using (var form = Show(out var av))
             {
@@ -123,7 +123,7 @@ namespace AudioRecorder.Tests
         }
 
         [Fact]
-        public void L3_DevicesOfEachModeAndTheDefaults()
+        public void DevicesOfEachModeAndTheDefaults()
         {
             using (var form = Show(out var av))
             {
@@ -152,7 +152,7 @@ namespace AudioRecorder.Tests
         }
 
         [Fact]
-        public void L4_EnumHelpers()
+        public void EnumHelpers()
         {
             using (var form = Show(out var av))
             {
@@ -165,7 +165,7 @@ namespace AudioRecorder.Tests
         }
 
         [Fact]
-        public void L5_RaiseErrorReportsMessageAndNumber_AndAThrowingHandlerIsReportedToo()
+        public void RaiseErrorReportsMessageAndNumber_AndAThrowingHandlerIsReportedToo()
         {
             using (var form = Show(out var av))
             {
@@ -184,14 +184,14 @@ namespace AudioRecorder.Tests
         }
 
         [Fact]
-        public void L6_LicenceIsRefused()
+        public void LicenceIsRefused()
         {
             using (var form = Show(out var av))
                 Assert.False(av.CheckLicense(false));
         }
 
         [Fact]
-        public void L7_AudioSourceOffersTheModesDevices_ModeGoesByDescription()
+        public void AudioSourceOffersTheModesDevices_ModeGoesByDescription()
         {
             using (var form = Show(out var av))
             {
