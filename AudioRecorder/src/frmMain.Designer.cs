@@ -150,7 +150,7 @@ namespace AudioRecorder
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
             this.audioConverterToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.audioSpliterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.audioJoinerToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.audioSplitterToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.audioCutterToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripSeparator();
@@ -1350,7 +1350,7 @@ namespace AudioRecorder
             // 
             this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.audioConverterToolStripMenuItem1,
-            this.audioSpliterToolStripMenuItem,
+            this.audioJoinerToolStripMenuItem1,
             this.audioSplitterToolStripMenuItem1,
             this.audioCutterToolStripMenuItem1,
             this.toolStripMenuItem12,
@@ -1370,13 +1370,13 @@ namespace AudioRecorder
             this.audioConverterToolStripMenuItem1.Text = "Audio Converter";
             this.audioConverterToolStripMenuItem1.Click += new System.EventHandler(this.audioConverterToolStripMenuItem_Click);
             // 
-            // audioSpliterToolStripMenuItem
+            // audioJoinerToolStripMenuItem1
             // 
-            this.audioSpliterToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("audioSpliterToolStripMenuItem.Image")));
-            this.audioSpliterToolStripMenuItem.Name = "audioSpliterToolStripMenuItem";
-            this.audioSpliterToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
-            this.audioSpliterToolStripMenuItem.Text = "Audio Joiner";
-            this.audioSpliterToolStripMenuItem.Click += new System.EventHandler(this.audioJoinerToolStripMenuItem_Click);
+            this.audioJoinerToolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("audioJoinerToolStripMenuItem1.Image")));
+            this.audioJoinerToolStripMenuItem1.Name = "audioJoinerToolStripMenuItem1";
+            this.audioJoinerToolStripMenuItem1.Size = new System.Drawing.Size(161, 22);
+            this.audioJoinerToolStripMenuItem1.Text = "Audio Joiner";
+            this.audioJoinerToolStripMenuItem1.Click += new System.EventHandler(this.audioJoinerToolStripMenuItem_Click);
             // 
             // audioSplitterToolStripMenuItem1
             // 
@@ -1664,7 +1664,7 @@ namespace AudioRecorder
         private System.Windows.Forms.ToolStripButton btnLog;
         private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
         private System.Windows.Forms.ToolStripMenuItem audioConverterToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem audioSpliterToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem audioJoinerToolStripMenuItem1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator11;
         private System.Windows.Forms.ToolStripMenuItem audioSplitterToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem audioCutterToolStripMenuItem1;
