@@ -31,9 +31,7 @@ namespace WinformsVisualization.Visualization
             int fftSize = (int)FftSize;
             double f = _sampleRate / 2.0;
 
-            int x = (int)((frequency / f) * (fftSize / 2));
-
-            return x;
+            return (int)((frequency / f) * (fftSize / 2));
         }
 
         /// <summary>
